@@ -1690,7 +1690,7 @@ public class mainMenu1 : MonoBehaviour
         yield return new WaitForEndOfFrame();
 
         
-        Camera.main.GetComponent<bl_CameraOrbitx>().FadeAlpha = 1f;
+        Camera.main.GetComponent<bl_CameraOrbit>().FadeAlpha = 1f;
 
 
 		nokta = GameObject.Find("tireCollider");
