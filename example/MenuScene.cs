@@ -1,5 +1,6 @@
 // Scene 0, the menu: the garage camera, the menu canvas with its scripts and panels, the garage trucks and the
-// object tagged "silinmicek" that keeps the drivable trucks; values as the inspector would hold them.
+// object tagged "silinmicek" that keeps the drivable trucks; values as the inspector would hold them. Specs per garage
+// truck: money, upgrade prices (ucret) x3, upgrade steps (kacKac) x3, power, suspantion, friction, fren.
 using System;
 using System.Linq;
 using UnityEngine;
@@ -12,7 +13,6 @@ public static class MenuScene
     static Sprite[] Sprites(int n) => Enumerable.Range(0, n).Select(i => new Sprite()).ToArray();
     static void Set(object o, string field, object v) => o.GetType().GetField(field).SetValue(o, v);
 
-    // A row of choices under one object: only child `on` shown.
     static Transform Choice(string n, Transform p, int on, params string[] kids)
     {
         Transform t = T(n, p);
@@ -21,7 +21,6 @@ public static class MenuScene
     }
 
     static readonly string[] TruckNames = { "K-az jeep", "S-Land Gunboat", "Land Launcher", "Land diva", "Sk5 jeep", "Ground Leopar", "Pietra" };
-    // money, upgrade prices (ucret) x3, upgrade steps (kacKac) x3, power, suspantion, friction, fren
     static readonly int[,] Specs = {
         { 5000, 1000, 2000, 3000, 10, 10, 15, 60, 50, 55, 50 },
         { 15000, 2000, 4000, 6000, 10, 15, 15, 75, 60, 60, 65 },
@@ -144,10 +143,12 @@ public static class MenuScene
         }
 
         Transform pay = m.PayPanel = T("PayPanel", c);
-        foreach (string n in new[] { "xpon", "xpyirmi", "xpyetmis", "xpyuzel", "xpyediyuz" }) Set(m, n, T(n, pay, typeof(Text)).gameObject);
-        Off(pay.gameObject);
-        T("video_para", pay, typeof(Button)).gameObject.AddComponent<heyzap_odul>();
+        string[] xp = { "xpon", "xpyirmi", "xpyetmis", "xpyuzel", "xpyediyuz" }, price = { "$0.99", "$1.99", "$4.99", "$9.99", "$29.99" };
+        for (int i = 0; i < 5; i++) Set(m, xp[i], T(xp[i], pay, typeof(Text)).gameObject);
+        for (int i = 0; i < 5; i++) pay.GetChild(i).GetComponent<Text>().text = price[i];
+        Off(pay.gameObject).AddComponent<heyzap_odul>();
 
+        m.testler = T("testler", c).gameObject;
         Transform garaj = T("Garaj", c);
         m.Garaj = garaj.gameObject;
         m.isim = T("isim", garaj, typeof(Text)).gameObject;
@@ -177,7 +178,7 @@ public static class MenuScene
         il.ÜSTYAZi = T("Haberler", c, typeof(Text), typeof(Haberler)).GetComponent<Text>();
         Filler.Fill(il);
 
-        GameObject hm = T("heyzap_menu", c).gameObject;
+        GameObject hm = T("heyzap", c).gameObject;
         hm.AddComponent<heyzap_menu>().hediye_panel_araba = m.hediye_panel_araba;
         hm.AddComponent<heyzap_banner>();
         hm.AddComponent<heyzap_reklam>();
@@ -193,8 +194,8 @@ public static class MenuScene
             b.anchoredPosition = new Vector2(-250f + 100f * i, -300f);
             Off(b.gameObject);
         }
+        ek.stick = araclar.GetChild(0).GetChild(0).GetChild(3);
         ek.buy = T("buy", ek.transform, typeof(Image), typeof(Button));
-        ek.fiyat = Enumerable.Repeat(1000, 5).ToArray();
         Filler.Fill(ek);
 
         for (int i = 0; i < 4; i++)
@@ -205,9 +206,10 @@ public static class MenuScene
         }
 
         pistollar ps = T("pistollar", c).gameObject.AddComponent<pistollar>();
-        foreach (string n in new[] { "sol_on", "sag_on", "sol_arka", "sag_arka" }) Set(ps, n, T(n, ps.transform).gameObject);
-        foreach (GameObject g in new[] { ps.sol_on, ps.sag_on, ps.sol_arka, ps.sag_arka }) g.transform.localPosition = new Vector3(0f, -0.239f, 0f);
-        for (int i = 1; i <= 4; i++) Set(ps, "test" + i + "_buton", T("test" + i + "_buton", ps.transform, typeof(Button)).gameObject);
+        Transform pistons = T("pistonlar", null);
+        foreach (string n in new[] { "sol_on", "sag_on", "sol_arka", "sag_arka" }) Set(ps, n, T(n, pistons).gameObject);
+        foreach (Transform p in pistons) p.localPosition = new Vector3(0f, -0.239f, 0f);
+        for (int i = 1; i <= 4; i++) Set(ps, "test" + i + "_buton", T("test" + i + "_buton", m.testler.transform, typeof(Button)).gameObject);
         ps.test_panel = Off(T("test_panel", ps.transform).gameObject);
 
         T("gradientKontrol", c).gameObject.AddComponent<gradientKontrol>().speed = 1500f;

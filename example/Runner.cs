@@ -55,7 +55,7 @@ public static class Runner
                 }
                 return;
             case "value":
-                GameObject o = GameObject.Find(target[0]);
+                GameObject o = Engine.Objects.Where(g => g.name == target[0]).OrderBy(g => !g.activeInHierarchy).First();
                 if (o.GetComponent<Dropdown>() != null) o.GetComponent<Dropdown>().value = (int)v;
                 else if (o.GetComponent<Scrollbar>() != null) o.GetComponent<Scrollbar>().value = v;
                 else o.GetComponent<SteeringWheel>().value = v;

@@ -485,6 +485,7 @@ public class mainMenu1 : MonoBehaviour
 
             PlayerPrefs.SetInt("lock", 0);
             PlayerPrefs.SetInt("Seviye", 1);
+            levelNumber = 1;
             PlayerPrefs.SetInt("zorluk", 0);
             PlayerPrefs.SetInt("Titresim", 1);
             PlayerPrefs.SetInt("Particles", 1);
@@ -2655,7 +2656,7 @@ public class mainMenu1 : MonoBehaviour
 				panel_uyari.SetActive(false);
 				panel_satin_alindi.gameObject.SetActive (true);
 				PlayerPrefs.SetInt ("varsayilan", 2);
-				PlayerPrefs.SetInt("arac_no",1);
+				PlayerPrefs.SetInt("arac_no",2);
 
 				Saggg ();
 				Solll ();
@@ -2682,7 +2683,7 @@ public class mainMenu1 : MonoBehaviour
 				satin_alindi = true;
 				panel_satin_alindi.gameObject.SetActive (true);
 				PlayerPrefs.SetInt ("varsayilan", 5);
-			    PlayerPrefs.SetInt("arac_no",7);
+			    PlayerPrefs.SetInt("arac_no",5);
 				Saggg ();
 				Solll ();
 				
