@@ -44,9 +44,9 @@ public static class LevelScene
         return t;
     }
     static Transform[] Row(string n, Transform p, int count, Func<int, Vector3> pos, float ry = 0) =>
-        Enumerable.Range(0, count).Select(i => { Vector3 v = pos(i); return At(n + i, p, v.x, v.y, v.z, ry); }).ToArray();
+        Enumerable.Range(0, count).Select(i => { Vector3 v = pos(i); return At(n + i, p, v.x, v.y + 1, v.z, ry); }).ToArray();
     static Transform[] Props(string n, Transform p, float x, float z) =>
-        Row(n, p, 2, i => new Vector3(x + 20 * i, 0.5f, z)).Select(t => { t.gameObject.SetActive(false); return t; }).ToArray();
+        Row(n, p, 2, i => new Vector3(x + 20 * i, 0, z)).Select(t => { t.gameObject.SetActive(false); return t; }).ToArray();
 
     static GameObject Zone(string n, Transform p, Vector3 pos, Vector3 size, params Type[] scripts)
     {
@@ -93,7 +93,7 @@ public static class LevelScene
         map.GetChild(0).GetComponent<BoxCollider>().size = new Vector3(1200, 10, 1200);
         s.newStartPoints = Row("baslangic", map, 10, i => new Vector3(-450 + 100 * i, 0, -400));
         s.newFinishPoints = Row("bitis", map, 10, i => new Vector3(-450 + 100 * i, 0, 400), 180);
-        s.Bas_konum = new[] { At("konum_bas", map, -450, 0, -400), At("konum_son", map, -450, 0, -400) };
+        s.Bas_konum = new[] { At("konum_bas", map, -450, 1, -400), At("konum_son", map, -450, 1, -400) };
         s.Baskonum_yeniler = Row("baskonum_yeni", map, 1, i => new Vector3(-470, 0, -300), 90);
         s.Bitkonum_yeniler = Row("bitkonum_yeni", map, 4, i => new Vector3(470, 0, -300 + 200 * i), 270);
         s.Bitisbit_yeniler = Row("bitisbit_yeni", map, 4, i => new Vector3(-300 + 200 * i, 0, 460));
@@ -164,14 +164,14 @@ public static class LevelScene
             .Select(n => { GameObject g = T(n, hud, typeof(Image)).gameObject; g.GetComponent<Image>().enabled = false; return g; }).ToArray();
         s.textler = new[] { s.Panel_vites.gameObject, s.Panel_hiz.gameObject };
         foreach (GameObject g in s.textler) g.GetComponent<Text>().enabled = false;
-        Physic_OldTruck ex = new GameObject("Ekskavator").AddComponent<Physic_OldTruck>();
-        Put(ex, hud, "UzatmaScrool", "KepceScrool");
-        ex.UzatmaScrool.value = ex.KepceScrool.value = 0.5f;
         Dump_Kasa_Acma dump = T("kasa", At("Damper", map, 150, 0, 250), typeof(Dump_Kasa_Acma)).GetComponent<Dump_Kasa_Acma>();
         dump.transform.localEulerAngles = new Vector3(50, 0, 0);
         Put(dump, hud, "BUton");
 
-        // The excavator: turret, boom, stick and bucket links.
+        // The excavator: turret, boom, stick and bucket links, and its two scrollbars on the HUD.
+        Physic_OldTruck ex = T("Ekskavator", map, typeof(Physic_OldTruck)).GetComponent<Physic_OldTruck>();
+        Put(ex, hud, "UzatmaScrool", "KepceScrool");
+        ex.UzatmaScrool.value = ex.KepceScrool.value = 0.5f;
         ex.transform.position = new Vector3(200, 0, 280);
         ex.Y_Dön = T("kule", ex.transform);
         ex.X_Dön = T("bom", ex.Y_Dön);

@@ -41,7 +41,7 @@ public static class Runner
         string[] kv = action.Split('=', 2);
         string value = kv.Length > 1 ? kv[1] : null;
         string[] target = (value ?? "").Split(':', 2);
-        float v = target.Length > 1 ? float.Parse(target[1], CultureInfo.InvariantCulture) : 0;
+        float v = target.Length > 1 && (kv[0] == "value" || kv[0] == "input") ? float.Parse(target[1], CultureInfo.InvariantCulture) : 0;
         switch (kv[0])
         {
             case "wait": Engine.Run(float.Parse(value, CultureInfo.InvariantCulture)); return;

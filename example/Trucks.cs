@@ -15,18 +15,18 @@ public static class Trucks
 
     static Transform T(string n, Transform p, params Type[] c) => Filler.Child(p, n, c);
 
-    static GameObject[] Lights(string n, Transform p, bool on, bool flare) => new[] { -1, 1 }.Select(s =>
+    static GameObject[] Lights(string n, Transform p, bool on, float z) => new[] { -1, 1 }.Select(side =>
     {
-        Transform l = flare ? T(n + (s < 0 ? "_sol" : "_sag"), p, typeof(LensFlare)) : T(n + (s < 0 ? "_sol" : "_sag"), p);
-        l.localPosition = new Vector3(0.9f * s, 0.3f, flare || n == "geri_isigi" ? -3.2f : 3.2f);
-        if (flare) l.GetComponent<LensFlare>().brightness = 0.3f;
+        Transform l = T(n + (side < 0 ? "_sol" : "_sag"), p, n == "fren_isigi" ? new[] { typeof(LensFlare) } : new Type[0]);
+        l.localPosition = new Vector3(0.9f * side, 0.3f, z);
+        if (n == "fren_isigi") l.GetComponent<LensFlare>().brightness = 0.3f;
         l.gameObject.SetActive(on);
         return l.gameObject;
     }).ToArray();
 
     public static void Build(Transform silinmicek)
     {
-        Transform holder = T("Araclar", silinmicek);
+        Transform holder = T("oyun_araclar", silinmicek);
         for (int i = 0; i < Names.Length; i++)
         {
             Transform a = T(Names[i], holder);
@@ -50,9 +50,9 @@ public static class Trucks
             }
             (t.Gass, t.AraGass, t.Gass2) = (gass[0], gass[1], gass[2]);
             Transform isik = T("isiklar", govde);
-            t.freenn = Lights("fren_isigi", isik, true, true);
-            t.reversee = Lights("geri_isigi", isik, false, false);
-            t.isiklar = Lights("far", isik, false, false);
+            t.freenn = Lights("fren_isigi", isik, true, -3.2f);
+            t.reversee = Lights("geri_isigi", isik, false, -3.2f);
+            t.isiklar = Lights("far", isik, false, 3.2f);
             Transform st = T("stickerlar", govde);
             for (int k = 0; k < 5; k++) T("sticker" + k, st).gameObject.SetActive(false);
             t.MainMesh = govde;

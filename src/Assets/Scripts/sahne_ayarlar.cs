@@ -1048,52 +1048,52 @@ public class sahne_ayarlar : MonoBehaviour
 
 		if (arac == 0) {
 
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc00") + PlayerPrefs.GetInt ("upgrade_guc01") + PlayerPrefs.GetInt ("upgrade_guc02");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon00") + PlayerPrefs.GetFloat ("upgrade_suspansiyon01") + PlayerPrefs.GetFloat ("upgrade_suspansiyon02");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren00") + PlayerPrefs.GetInt ("upgrade_fren01") + PlayerPrefs.GetInt ("upgrade_fren02");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc00") + PlayerPrefs.GetInt ("upgrade_guc01") + PlayerPrefs.GetInt ("upgrade_guc02");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon00") + PlayerPrefs.GetFloat ("upgrade_suspansiyon01") + PlayerPrefs.GetFloat ("upgrade_suspansiyon02");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren00") + PlayerPrefs.GetInt ("upgrade_fren01") + PlayerPrefs.GetInt ("upgrade_fren02");
  			GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma00") + PlayerPrefs.GetInt ("upgrade_tutunma01") + PlayerPrefs.GetInt ("upgrade_tutunma02");
 		}
 		if (arac == 1) {
 
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc10") + PlayerPrefs.GetInt ("upgrade_guc11") + PlayerPrefs.GetInt ("upgrade_guc12");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon10") + PlayerPrefs.GetFloat ("upgrade_suspansiyon11") + PlayerPrefs.GetFloat ("upgrade_suspansiyon12");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren10") + PlayerPrefs.GetInt ("upgrade_fren11") + PlayerPrefs.GetInt ("upgrade_fren12");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc10") + PlayerPrefs.GetInt ("upgrade_guc11") + PlayerPrefs.GetInt ("upgrade_guc12");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon10") + PlayerPrefs.GetFloat ("upgrade_suspansiyon11") + PlayerPrefs.GetFloat ("upgrade_suspansiyon12");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren10") + PlayerPrefs.GetInt ("upgrade_fren11") + PlayerPrefs.GetInt ("upgrade_fren12");
 			GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma10") + PlayerPrefs.GetInt ("upgrade_tutunma11") + PlayerPrefs.GetInt ("upgrade_tutunma12");
 		}
 		if (arac == 2) {
 
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc20") + PlayerPrefs.GetInt ("upgrade_guc21") + PlayerPrefs.GetInt ("upgrade_guc22");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon20") + PlayerPrefs.GetFloat ("upgrade_suspansiyon21") + PlayerPrefs.GetFloat ("upgrade_suspansiyon22");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren20") + PlayerPrefs.GetInt ("upgrade_fren21") + PlayerPrefs.GetInt ("upgrade_fren22");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc20") + PlayerPrefs.GetInt ("upgrade_guc21") + PlayerPrefs.GetInt ("upgrade_guc22");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon20") + PlayerPrefs.GetFloat ("upgrade_suspansiyon21") + PlayerPrefs.GetFloat ("upgrade_suspansiyon22");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren20") + PlayerPrefs.GetInt ("upgrade_fren21") + PlayerPrefs.GetInt ("upgrade_fren22");
 			GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma20") + PlayerPrefs.GetInt ("upgrade_tutunma21") + PlayerPrefs.GetInt ("upgrade_tutunma22");
 		}
 		if (arac == 3) {
 
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc30") + PlayerPrefs.GetInt ("upgrade_guc31") + PlayerPrefs.GetInt ("upgrade_guc32");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon30") + PlayerPrefs.GetFloat ("upgrade_suspansiyon31") + PlayerPrefs.GetFloat ("upgrade_suspansiyon32");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren30") + PlayerPrefs.GetInt ("upgrade_fren31") + PlayerPrefs.GetInt ("upgrade_fren32");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc30") + PlayerPrefs.GetInt ("upgrade_guc31") + PlayerPrefs.GetInt ("upgrade_guc32");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon30") + PlayerPrefs.GetFloat ("upgrade_suspansiyon31") + PlayerPrefs.GetFloat ("upgrade_suspansiyon32");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren30") + PlayerPrefs.GetInt ("upgrade_fren31") + PlayerPrefs.GetInt ("upgrade_fren32");
 			GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma30") + PlayerPrefs.GetInt ("upgrade_tutunma31") + PlayerPrefs.GetInt ("upgrade_tutunma32");
 		}
 		if (arac == 4) {
 
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc40") + PlayerPrefs.GetInt ("upgrade_guc41") + PlayerPrefs.GetInt ("upgrade_guc42");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon40") + PlayerPrefs.GetFloat ("upgrade_suspansiyon41") + PlayerPrefs.GetFloat ("upgrade_suspansiyon42");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren40") + PlayerPrefs.GetInt ("upgrade_fren41") + PlayerPrefs.GetInt ("upgrade_fren42");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc40") + PlayerPrefs.GetInt ("upgrade_guc41") + PlayerPrefs.GetInt ("upgrade_guc42");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon40") + PlayerPrefs.GetFloat ("upgrade_suspansiyon41") + PlayerPrefs.GetFloat ("upgrade_suspansiyon42");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren40") + PlayerPrefs.GetInt ("upgrade_fren41") + PlayerPrefs.GetInt ("upgrade_fren42");
 			GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma40") + PlayerPrefs.GetInt ("upgrade_tutunma41") + PlayerPrefs.GetInt ("upgrade_tutunma42");
 		}
 		if (arac == 5) {
 
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc50") + PlayerPrefs.GetInt ("upgrade_guc51") + PlayerPrefs.GetInt ("upgrade_guc52");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon50") + PlayerPrefs.GetFloat ("upgrade_suspansiyon51") + PlayerPrefs.GetFloat ("upgrade_suspansiyon52");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren50") + PlayerPrefs.GetInt ("upgrade_fren51") + PlayerPrefs.GetInt ("upgrade_fren52");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc50") + PlayerPrefs.GetInt ("upgrade_guc51") + PlayerPrefs.GetInt ("upgrade_guc52");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon50") + PlayerPrefs.GetFloat ("upgrade_suspansiyon51") + PlayerPrefs.GetFloat ("upgrade_suspansiyon52");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren50") + PlayerPrefs.GetInt ("upgrade_fren51") + PlayerPrefs.GetInt ("upgrade_fren52");
 			GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma50") + PlayerPrefs.GetInt ("upgrade_tutunma51") + PlayerPrefs.GetInt ("upgrade_tutunma52");
 
 		}
 		if (arac == 6) {
 
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc60") + PlayerPrefs.GetInt ("upgrade_guc61") + PlayerPrefs.GetInt ("upgrade_guc62");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon60") + PlayerPrefs.GetFloat ("upgrade_suspansiyon61") + PlayerPrefs.GetFloat ("upgrade_suspansiyon62");
-			arac_noktalar [arac].gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren60") + PlayerPrefs.GetInt ("upgrade_fren61") + PlayerPrefs.GetInt ("upgrade_fren62");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc60") + PlayerPrefs.GetInt ("upgrade_guc61") + PlayerPrefs.GetInt ("upgrade_guc62");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon60") + PlayerPrefs.GetFloat ("upgrade_suspansiyon61") + PlayerPrefs.GetFloat ("upgrade_suspansiyon62");
+			arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren60") + PlayerPrefs.GetInt ("upgrade_fren61") + PlayerPrefs.GetInt ("upgrade_fren62");
 			GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma60") + PlayerPrefs.GetInt ("upgrade_tutunma61") + PlayerPrefs.GetInt ("upgrade_tutunma62");
 		}
 
@@ -1226,9 +1226,9 @@ public class sahne_ayarlar : MonoBehaviour
 			}
 		}
 
-		GetComponent<bl_CameraOrbit> ().Target = arac_noktalar [arac].GetChild (0);
-		GetComponent<RCCCamManager>().target=arac_noktalar [arac].GetChild (0);
-		GetComponent<RCCCarCamera>().playerCar=arac_noktalar [arac].GetChild (0);
+		GetComponent<bl_CameraOrbit> ().Target = arac_noktalar [arac].parent;
+		GetComponent<RCCCamManager>().target=arac_noktalar [arac].parent;
+		GetComponent<RCCCarCamera>().playerCar=arac_noktalar [arac].parent;
 		StartCoroutine (geri_sayim (5));
 
 
@@ -2219,7 +2219,7 @@ public class sahne_ayarlar : MonoBehaviour
 	public void VitesYukselt ()
 	{
 		if (Oyunmoduu == 8) {
-			arac_noktalar [arac].GetComponent<truckk_yeni> ().vitesArtir = true;
+			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().vitesArtir = true;
 
 		} else {
 			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().vitesArtir = true;
@@ -2230,7 +2230,7 @@ public class sahne_ayarlar : MonoBehaviour
 	public void VitesDusur ()
 	{
 		if (Oyunmoduu == 8) {
-			arac_noktalar [arac].GetComponent<truckk_yeni> ().vitesDusur = true;
+			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().vitesDusur = true;
 
 		} else {
 			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().vitesDusur = true;
@@ -2241,7 +2241,7 @@ public class sahne_ayarlar : MonoBehaviour
 	public void GasDown ()
 	{
 		if (Oyunmoduu == 8) {
-			arac_noktalar [arac].GetComponent<truckk_yeni> ().gas = true;
+			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().gas = true;
 
 		} else {
 			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().gas = true;
@@ -2252,7 +2252,7 @@ public class sahne_ayarlar : MonoBehaviour
 	public void FrenDown ()
 	{
 		if (Oyunmoduu == 8) {
-			arac_noktalar [arac].GetComponent<truckk_yeni> ().fren = true;
+			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().fren = true;
 
 		} else {
 			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().fren = true;
@@ -2263,7 +2263,7 @@ public class sahne_ayarlar : MonoBehaviour
 	public void SagDown ()
 	{
 		if (Oyunmoduu == 8) {
-			arac_noktalar [arac].GetComponent<truckk_yeni> ().sag = true;
+			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().sag = true;
 
 		} else {
 			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().sag = true;
@@ -2274,7 +2274,7 @@ public class sahne_ayarlar : MonoBehaviour
 	public void SolDown ()
 	{
 		if (Oyunmoduu == 8) {
-			arac_noktalar [arac].GetComponent<truckk_yeni> ().sol = true;
+			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().sol = true;
 
 		} else {
 			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().sol = true;
@@ -2339,7 +2339,7 @@ public class sahne_ayarlar : MonoBehaviour
 	public void GasUp ()
 	{
 		if (Oyunmoduu == 8) {
-			arac_noktalar [arac].GetComponent<truckk_yeni> ().gas = false;
+			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().gas = false;
 
 		} else {
 			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().gas = false;
@@ -2350,7 +2350,7 @@ public class sahne_ayarlar : MonoBehaviour
 	public void FrenUp ()
 	{
 		if (Oyunmoduu == 8) {
-			arac_noktalar [arac].GetComponent<truckk_yeni> ().fren = false;
+			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().fren = false;
 
 		} else {
 			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().fren = false;
@@ -2361,7 +2361,7 @@ public class sahne_ayarlar : MonoBehaviour
 	public void SagUp ()
 	{
 		if (Oyunmoduu == 8) {
-			arac_noktalar [arac].GetComponent<truckk_yeni> ().sag = false;
+			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().sag = false;
 
 		} else {
 			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().sag = false;
@@ -2372,7 +2372,7 @@ public class sahne_ayarlar : MonoBehaviour
 	public void SolUp ()
 	{
 		if (Oyunmoduu == 8) {
-			arac_noktalar [arac].GetComponent<truckk_yeni> ().sol = false;
+			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().sol = false;
 
 		} else {
 			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().sol = false;
@@ -2383,7 +2383,7 @@ public class sahne_ayarlar : MonoBehaviour
 	public void CalistirUp ()
 	{
 		if (Oyunmoduu == 8) {
-			arac_noktalar [arac].GetComponent<truckk_yeni> ().cal = false;
+			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().cal = false;
 
 		} else {
 			arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().cal = false;
