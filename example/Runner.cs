@@ -11,15 +11,17 @@ public static class Runner
 {
     class Snapshot
     {
-        public int scene;
+        public int scene, loads;
         public Dictionary<string, object> prefs;
         public Dictionary<Text, string> texts = new Dictionary<Text, string>();
         public Dictionary<GameObject, bool> shown = new Dictionary<GameObject, bool>();
     }
 
+    static int loads;
+
     public static string Boot()
     {
-        Engine.SceneLoader = Scenes.Build;
+        Engine.SceneLoader = i => { loads++; Scenes.Build(i); };
         PlayerPrefs.Load();
         Snapshot before = Take();
         Engine.Start(0);
@@ -92,7 +94,7 @@ public static class Runner
 
     static Snapshot Take()
     {
-        Snapshot s = new Snapshot { scene = Engine.Scene, prefs = new Dictionary<string, object>(PlayerPrefs.All) };
+        Snapshot s = new Snapshot { scene = Engine.Scene, loads = loads, prefs = new Dictionary<string, object>(PlayerPrefs.All) };
         foreach (GameObject g in Engine.Objects)
         {
             s.shown[g] = g.activeSelf;
@@ -123,7 +125,7 @@ public static class Runner
         foreach (KeyValuePair<GameObject, bool> g in after.shown)
             if (before.shown.TryGetValue(g.Key, out bool was) && was != g.Value)
                 b.Append((g.Value ? "  shown  " : "  hidden ") + Path(g.Key.transform) + "\n");
-        if (after.scene != before.scene || action == "start") b.Append("  scene " + after.scene + " loaded\n");
+        if (after.loads != before.loads) b.Append("  scene " + after.scene + " loaded\n");
         return b.ToString();
     }
 }
