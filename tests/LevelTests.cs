@@ -6,16 +6,6 @@ using Xunit;
 // One test for each loading and level job of shared/jobs.md (L1..L18), from the menu through scenes 2 and 3.
 public class LevelTests : Oyun
 {
-    static sahne_ayarlar S => Camera.main.GetComponent<sahne_ayarlar>();
-    static truckk_yeni Truck => S.arac_noktalar[S.arac].parent.parent.GetComponent<truckk_yeni>();
-    static string Text(Transform t) => t.GetComponent<Text>().text;
-    static void Go(params string[] actions) { foreach (string a in actions) Runner.Do(a); }
-    static void Career(params string[] then)
-    {
-        Returning();
-        Play("mainMenu1.Kariyer", "mainMenu1.DevamEtt", "mainMenu1.DevamEtt", "wait=7");
-        Go(then);
-    }
 
     [Fact]
     public void L1_from_menu_to_level()

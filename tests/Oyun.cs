@@ -31,6 +31,19 @@ public abstract class Oyun : IDisposable
         PlayerPrefs.SetInt("tutorial", 7);
     }
 
+    protected static sahne_ayarlar S => Camera.main.GetComponent<sahne_ayarlar>();
+    protected static truckk_yeni Truck => S.arac_noktalar[S.arac].parent.parent.GetComponent<truckk_yeni>();
+    protected static string Text(Transform t) => t.GetComponent<UnityEngine.UI.Text>().text;
+    protected static void Go(params string[] actions) { foreach (string a in actions) Runner.Do(a); }
+
+    // A returning player's career level, past its countdown.
+    protected static void Career(params string[] then)
+    {
+        Returning();
+        Play("mainMenu1.Kariyer", "mainMenu1.DevamEtt", "mainMenu1.DevamEtt", "wait=7");
+        Go(then);
+    }
+
     protected static int Int(string key) => PlayerPrefs.GetInt(key);
 
     protected static GameObject Obj(string name) => Engine.Objects.First(g => g.name == name);
