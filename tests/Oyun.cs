@@ -9,15 +9,18 @@ using Xunit;
 // Each test is a new player in a folder of its own, started at the menu as the example starts it.
 public abstract class Oyun : IDisposable
 {
+    readonly string folder = Directory.CreateTempSubdirectory("truck").FullName;
+
     protected Oyun()
     {
-        Directory.SetCurrentDirectory(Directory.CreateTempSubdirectory("truck").FullName);
+        Directory.SetCurrentDirectory(folder);
         PlayerPrefs.Load();
     }
 
     public void Dispose()
     {
-        Store.Paid = false;
+        Directory.SetCurrentDirectory(Path.GetTempPath());
+        Directory.Delete(folder, true);
     }
 
     protected static string Play(params string[] actions)
