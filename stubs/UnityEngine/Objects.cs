@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine): Object, GameObject, Component, Behaviour, MonoBehaviour, Transform, RectTransform, Camera, the yield instructions, Time, Application, SystemLanguage and SceneManagement.SceneManager/Scene.
+// Stand-in for the Unity engine (UnityEngine): Object, GameObject, Component, Behaviour, MonoBehaviour, Transform, RectTransform, Camera, the yield instructions, Time, Application, SystemLanguage and SceneManagement.SceneManager.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -326,7 +326,7 @@ namespace UnityEngine
 
     public class Camera : Behaviour
     {
-        public float fieldOfView = 60f, nearClipPlane = 0.3f, farClipPlane = 1000f;
+        public float farClipPlane = 1000f;
         public float far { get => farClipPlane; set => farClipPlane = value; }
 
         // The first enabled camera on an active object tagged "MainCamera".
@@ -430,10 +430,6 @@ namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode { Single, Additive }
 
-    public struct Scene
-    {
-        public int buildIndex { get; internal set; }
-    }
 
     // Scenes load at the end of the frame: the objects not kept by DontDestroyOnLoad go, then Engine.SceneLoader lays out the new one.
     public static class SceneManager
@@ -445,6 +441,5 @@ namespace UnityEngine.SceneManagement
             Engine.RequestScene(sceneBuildIndex, mode, op);
             return op;
         }
-        public static Scene GetActiveScene() => new Scene { buildIndex = Engine.Scene };
     }
 }

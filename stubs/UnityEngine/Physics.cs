@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine) physics without a solver: Rigidbody (forces, drag, spin cap, moved each fixed step), Collider, BoxCollider, SphereCollider, MeshCollider, PhysicMaterial, ConfigurableJoint, JointDrive, ForceMode, Ray, RaycastHit, Physics.Raycast and Collision.
+// Stand-in for the Unity engine (UnityEngine) physics without a solver: Rigidbody (forces, drag, spin cap, moved each fixed step), Collider, BoxCollider, SphereCollider, PhysicMaterial, ConfigurableJoint, JointDrive, ForceMode, Ray, RaycastHit, Physics.Raycast and Collision.
 using System;
 
 namespace UnityEngine
@@ -19,7 +19,6 @@ namespace UnityEngine
         public float maxAngularVelocity { get; set; } = 7f;
         public bool freezeRotation { get; set; }
         public bool isKinematic { get; set; }
-        public bool useGravity { get; set; } = true;
 
         public void AddForce(Vector3 f, ForceMode mode = ForceMode.Force) => Add(ref force, ref impulse, f, mode);
         public void AddForce(float x, float y, float z, ForceMode mode = ForceMode.Force) => AddForce(new Vector3(x, y, z), mode);
@@ -74,7 +73,6 @@ namespace UnityEngine
 
         public bool enabled { get; set; } = true;
         public bool isTrigger { get; set; }
-        public PhysicMaterial sharedMaterial { get => mat; set { mat = value; own = false; } }
         // As in Unity, the first read makes the collider its own copy of the shared material.
         public PhysicMaterial material
         {
@@ -160,19 +158,12 @@ namespace UnityEngine
         }
     }
 
-    // No mesh: a box of size 1 in its object's space.
-    public class MeshCollider : Collider
-    {
-        public bool convex { get; set; }
-    }
-
     public struct Ray
     {
         public Vector3 origin { get; set; }
         Vector3 dir;
         public Vector3 direction { get => dir; set => dir = value.normalized; }
         public Ray(Vector3 origin, Vector3 direction) { this.origin = origin; dir = direction.normalized; }
-        public Vector3 GetPoint(float distance) => origin + dir * distance;
     }
 
     public struct RaycastHit
