@@ -57,7 +57,7 @@ public static class Runner
                 }
                 return;
             case "value":
-                GameObject o = Engine.Objects.Where(g => g.name == target[0]).OrderBy(g => !g.activeInHierarchy).First();
+                GameObject o = Engine.Objects.Where(g => g.name == target[0] || string.Equals(g.tag, target[0], StringComparison.OrdinalIgnoreCase)).OrderBy(g => !g.activeInHierarchy).First();
                 if (o.GetComponent<Dropdown>() != null) o.GetComponent<Dropdown>().value = (int)v;
                 else if (o.GetComponent<Scrollbar>() != null) o.GetComponent<Scrollbar>().value = v;
                 else o.GetComponent<SteeringWheel>().value = v;
