@@ -11,21 +11,21 @@ public static class Runner
 {
     class Snapshot
     {
-        public int scene, loads;
-        public Dictionary<string, object> prefs;
         public Dictionary<Text, string> texts = new Dictionary<Text, string>();
         public Dictionary<GameObject, bool> shown = new Dictionary<GameObject, bool>();
     }
 
     static int loads;
+    static Dictionary<string, object> prefs;
+    static readonly StringBuilder told = new StringBuilder();
 
     public static string Boot()
     {
-        Engine.SceneLoader = i => { loads++; Scenes.Build(i); };
+        Engine.SceneLoader = Load;
         PlayerPrefs.Load();
-        Snapshot before = Take();
+        Begin();
         Engine.Start(0);
-        before.texts = Take().texts;
+        Snapshot before = Take();
         Engine.Frame();
         return Report("start", before);
     }
@@ -33,9 +33,38 @@ public static class Runner
     public static string Do(string action)
     {
         Snapshot before = Take();
+        Begin();
         Perform(action);
-        Engine.Frame();
+        // One frame, and one more after each scene it loaded, so that the new scene has started.
+        for (int seen = loads - 1; seen != loads; ) { seen = loads; Engine.Frame(); }
         return Report(action, before);
+    }
+
+    static void Begin()
+    {
+        prefs = new Dictionary<string, object>(PlayerPrefs.All);
+        told.Clear();
+    }
+
+    // A scene load: what the prefs became before it, then the scene, which the example lays out.
+    static void Load(int index)
+    {
+        TellPrefs();
+        told.Append("  scene " + index + " loaded\n");
+        loads++;
+        Scenes.Build(index);
+    }
+
+    static void TellPrefs()
+    {
+        Dictionary<string, object> now = new Dictionary<string, object>(PlayerPrefs.All);
+        foreach (string key in prefs.Keys.Union(now.Keys).OrderBy(k => k, StringComparer.Ordinal))
+        {
+            prefs.TryGetValue(key, out object was);
+            now.TryGetValue(key, out object value);
+            if (!Equals(was, value)) told.Append("  pref  " + key + ": " + Show(was) + " -> " + Show(value) + "\n");
+        }
+        prefs = now;
     }
 
     static void Perform(string action)
@@ -94,7 +123,7 @@ public static class Runner
 
     static Snapshot Take()
     {
-        Snapshot s = new Snapshot { scene = Engine.Scene, loads = loads, prefs = new Dictionary<string, object>(PlayerPrefs.All) };
+        Snapshot s = new Snapshot();
         foreach (GameObject g in Engine.Objects)
         {
             s.shown[g] = g.activeSelf;
@@ -111,21 +140,15 @@ public static class Runner
 
     static string Report(string action, Snapshot before)
     {
+        TellPrefs();
         Snapshot after = Take();
-        StringBuilder b = new StringBuilder("> " + action + "\n");
-        foreach (string key in before.prefs.Keys.Union(after.prefs.Keys).OrderBy(k => k, StringComparer.Ordinal))
-        {
-            before.prefs.TryGetValue(key, out object was);
-            after.prefs.TryGetValue(key, out object now);
-            if (!Equals(was, now)) b.Append("  pref  " + key + ": " + Show(was) + " -> " + Show(now) + "\n");
-        }
+        StringBuilder b = new StringBuilder("> " + action + "\n").Append(told);
         foreach (KeyValuePair<Text, string> t in after.texts)
             if (before.texts.TryGetValue(t.Key, out string was) && was != t.Value)
                 b.Append("  text  " + Path(t.Key.transform) + ": " + Show(was) + " -> " + Show(t.Value) + "\n");
         foreach (KeyValuePair<GameObject, bool> g in after.shown)
             if (before.shown.TryGetValue(g.Key, out bool was) && was != g.Value)
                 b.Append((g.Value ? "  shown  " : "  hidden ") + Path(g.Key.transform) + "\n");
-        if (after.loads != before.loads) b.Append("  scene " + after.scene + " loaded\n");
         return b.ToString();
     }
 }

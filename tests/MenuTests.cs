@@ -18,9 +18,8 @@ public class MenuTests : Oyun
         Assert.Equal(QualitySettings.GetQualityLevel(), Int("Quality"));
         Assert.True(Menu.level_button[0].GetComponent<Button>().enabled);
         Assert.False(Menu.level_button[1].GetComponent<Button>().enabled);
-        Runner.Do("wait=3");
-        Assert.Equal(1, Int("tutorial"));
-        Assert.Equal(4, Int("oyun_modu"));
+        string told = Runner.Do("wait=3");
+        Assert.Contains("  pref  oyun_modu: - -> 3\n  pref  tutorial: - -> 1\n  scene 2 loaded\n", told);
         Assert.Equal(3, Engine.Scene);
     }
 
