@@ -72,7 +72,7 @@ public static class LevelScene
         cam.GetComponent<AudioSource>().playOnAwake = false;
         s.cam = true;
         s.arac_noktalar = new Transform[7];
-        s.aud = new[] { "uc", "iki", "bir", "basla" }.Select(n => new AudioClip { name = n, length = 1 }).ToArray();
+        s.aud = new[] { "uc", "iki", "bir", "basla" }.Select(n => new AudioClip { name = n }).ToArray();
         s.yazilar = new[] { "Tap START to run the engine.", "You are running out of fuel: drive to the fuel station.", "Steer with the left and right buttons.",
             "Tap the camera button to change the view.", "Tap it again for the inside view.", "Once more for the top view." };
 
@@ -111,7 +111,7 @@ public static class LevelScene
         {
             bool check = f.StartsWith("check");
             GameObject z = Zone(f, map, Vector3.zero, new Vector3(12, 6, 12), check ? new[] { typeof(checkpoint), typeof(AudioSource) } : new Type[0]);
-            if (check) { z.GetComponent<AudioSource>().clip = new AudioClip { name = "checkpoint", length = 1 }; z.GetComponent<AudioSource>().playOnAwake = false; }
+            if (check) { z.GetComponent<AudioSource>().clip = new AudioClip { name = "checkpoint" }; z.GetComponent<AudioSource>().playOnAwake = false; }
             z.SetActive(false);
             s.GetType().GetField(f).SetValue(s, z);
         }
@@ -147,7 +147,7 @@ public static class LevelScene
         T("BenzinGst", hud, typeof(Image)).tag = "benzin";
         Transform uyari = T("benzin_uyari", hud, typeof(RectTransform));
         uyari.tag = "benznggg";
-        T("uyari", uyari, typeof(Image), typeof(AudioSource)).GetComponent<AudioSource>().clip = new AudioClip { name = "benzin_uyari", length = 1 };
+        T("uyari", uyari, typeof(Image), typeof(AudioSource)).GetComponent<AudioSource>().clip = new AudioClip { name = "benzin_uyari" };
         Transform ibreler = T("gostergeler", hud, typeof(Image));
         T("hiz_ibre", ibreler, typeof(Image)).tag = "hiz";
         T("rpm_ibre", ibreler, typeof(Image)).tag = "rpm";

@@ -7,10 +7,9 @@ namespace Heyzap
     public static class HeyzapAds
     {
         public const int FLAG_NO_OPTIONS = 0;
-        public static string PublisherId { get; private set; }
         // What was shown, in order: "banner", "video", "interstitial", "incentivized".
         public static readonly List<string> Shown = new List<string>();
-        public static void Start(string publisherId, int options) => PublisherId = publisherId;
+        public static void Start(string publisherId, int options) { }
 
         // Called by the engine once a frame, after Update: completes a rewarded ad shown in an earlier frame.
         public static void Tick()
@@ -21,7 +20,7 @@ namespace Heyzap
         }
         public static void Reset()
         {
-            PublisherId = null; Shown.Clear(); HZBannerAd.Showing = false; HZBannerAd.Options = null;
+            Shown.Clear(); HZBannerAd.Showing = false;
             HZVideoAd.available = HZInterstitialAd.available = HZIncentivizedAd.available = false;
             HZIncentivizedAd.listener = null; HZIncentivizedAd.pendingFrame = -1;
         }
@@ -29,17 +28,15 @@ namespace Heyzap
 
     public class HZBannerShowOptions
     {
-        public const string POSITION_TOP = "top", POSITION_BOTTOM = "bottom";
-        public string Position = POSITION_BOTTOM;
+        public const string POSITION_TOP = "top";
+        public string Position;
     }
 
     public static class HZBannerAd
     {
-        public static bool Showing { get; internal set; }
-        public static HZBannerShowOptions Options { get; internal set; }
+        internal static bool Showing;
         public static void ShowWithOptions(HZBannerShowOptions options)
         {
-            Options = options;
             if (!Showing) HeyzapAds.Shown.Add("banner");
             Showing = true;
         }

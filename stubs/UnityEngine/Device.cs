@@ -8,8 +8,8 @@ using System.Text;
 
 namespace UnityEngine
 {
-    // One value per key: int, float or string. Every change is written to PlayerPrefs.txt in the working folder,
-    // one "type<TAB>key<TAB>value" line per key (type i, f or s; \ tab and line breaks escaped).
+    // One value per key: int or float. Every change is written to PlayerPrefs.txt in the working folder,
+    // one "type<TAB>key<TAB>value" line per key (type i or f).
     public static class PlayerPrefs
     {
         static readonly Dictionary<string, object> values = new Dictionary<string, object>();
@@ -26,34 +26,17 @@ namespace UnityEngine
             {
                 string[] p = line.Split('\t');
                 if (p.Length != 3) continue;
-                string key = Unescape(p[1]), v = Unescape(p[2]);
-                if (p[0] == "i" && int.TryParse(v, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) values[key] = i;
-                else if (p[0] == "f" && float.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) values[key] = f;
-                else if (p[0] == "s") values[key] = v;
+                if (p[0] == "i" && int.TryParse(p[2], NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) values[p[1]] = i;
+                else if (p[0] == "f" && float.TryParse(p[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) values[p[1]] = f;
             }
         }
-        public static void Save()
+        static void Save()
         {
             var sb = new StringBuilder();
             foreach (var kv in Values.OrderBy(kv => kv.Key, StringComparer.Ordinal))
-            {
-                string t = kv.Value is int ? "i" : kv.Value is float ? "f" : "s";
-                string v = kv.Value is float f ? f.ToString("R", CultureInfo.InvariantCulture) : Convert.ToString(kv.Value, CultureInfo.InvariantCulture);
-                sb.Append(t).Append('\t').Append(Escape(kv.Key)).Append('\t').Append(Escape(v)).Append('\n');
-            }
+                sb.Append(kv.Value is int ? "i\t" : "f\t").Append(kv.Key).Append('\t')
+                  .Append(Convert.ToString(kv.Value, CultureInfo.InvariantCulture)).Append('\n');
             File.WriteAllText(FilePath, sb.ToString());
-        }
-        static string Escape(string s) => s.Replace("\\", "\\\\").Replace("\t", "\\t").Replace("\n", "\\n").Replace("\r", "\\r");
-        static string Unescape(string s)
-        {
-            var sb = new StringBuilder();
-            for (int i = 0; i < s.Length; i++)
-            {
-                if (s[i] != '\\' || i + 1 == s.Length) { sb.Append(s[i]); continue; }
-                char c = s[++i];
-                sb.Append(c == 't' ? '\t' : c == 'n' ? '\n' : c == 'r' ? '\r' : c);
-            }
-            return sb.ToString();
         }
         static void Set(string key, object value)
         {

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
-using UnityEngine.SceneManagement;
 
 namespace UnityEngine
 {
@@ -22,7 +21,6 @@ namespace UnityEngine
         static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static readonly List<(Object obj, double due)> destroys = new List<(Object, double)>();
         static int pendingScene = -1;
-        static LoadSceneMode pendingMode;
         static readonly List<AsyncOperation> pendingOps = new List<AsyncOperation>();
         static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 
@@ -116,10 +114,8 @@ namespace UnityEngine
         public static void Collision(Collider a, Collider b, string message)
         {
             if (a == null || b == null) return;
-            Vector3 va = a.attachedRigidbody != null ? a.attachedRigidbody.velocity : Vector3.zero;
-            Vector3 vb = b.attachedRigidbody != null ? b.attachedRigidbody.velocity : Vector3.zero;
-            Deliver(a.gameObject, message, new Collision(b, va - vb));
-            Deliver(b.gameObject, message, new Collision(a, vb - va));
+            Deliver(a.gameObject, message, new Collision(b));
+            Deliver(b.gameObject, message, new Collision(a));
         }
 
         static void Deliver(GameObject go, string message, object arg)
@@ -259,9 +255,9 @@ namespace UnityEngine
 
         // ---- scenes ----
 
-        internal static void RequestScene(int index, LoadSceneMode mode, AsyncOperation op)
+        internal static void RequestScene(int index, AsyncOperation op)
         {
-            pendingScene = index; pendingMode = mode;
+            pendingScene = index;
             if (op != null) pendingOps.Add(op);
         }
 
@@ -269,13 +265,10 @@ namespace UnityEngine
         {
             int s = pendingScene;
             pendingScene = -1;
-            if (pendingMode == LoadSceneMode.Single)
-            {
-                foreach (Transform r in roots.ToArray()) if (!r.gameObject.keep) Remove(r.gameObject, true);
-                Scene = s;
-            }
+            foreach (Transform r in roots.ToArray()) if (!r.gameObject.keep) Remove(r.gameObject, true);
+            Scene = s;
             SceneLoader?.Invoke(s);
-            foreach (AsyncOperation op in pendingOps) { op.isDone = true; op.progress = 1f; }
+            foreach (AsyncOperation op in pendingOps) op.isDone = true;
             pendingOps.Clear();
         }
 

@@ -9,12 +9,9 @@ namespace UnityEngine
         public static float volume = 1f;
     }
 
-    public class AudioClip : Object
-    {
-        public float length;
-    }
+    public class AudioClip : Object { }
 
-    // Plays nothing; isPlaying tells whether the clip would be sounding. As in Unity, a source plays its clip when it
+    // Plays nothing; isPlaying tells whether the clip was set playing. As in Unity, a source plays its clip when it
     // comes on (enabled on an active object) with playOnAwake set, stops when it goes off, and cannot Play while off.
     public class AudioSource : Behaviour
     {
@@ -23,17 +20,16 @@ namespace UnityEngine
         public bool loop, playOnAwake = true;
         public Audio.AudioMixerGroup outputAudioMixerGroup;
         bool wasOn, playing;
-        float startTime;
         bool Sync()
         {
             bool on = enabled && gameObject != null && gameObject.activeInHierarchy;
-            if (on && !wasOn && playOnAwake && clip != null) { playing = true; startTime = Time.time; }
+            if (on && !wasOn && playOnAwake && clip != null) playing = true;
             if (!on) playing = false;
             return wasOn = on;
         }
-        public void Play() { if (Sync() && clip != null) { playing = true; startTime = Time.time; } }
+        public void Play() { if (Sync() && clip != null) playing = true; }
         public void Stop() { Sync(); playing = false; }
-        public bool isPlaying => Sync() && playing && (loop || clip.length <= 0 || Time.time - startTime < clip.length / Mathf.Max(pitch, 0.01f));
+        public bool isPlaying => Sync() && playing;
     }
 
     public enum AudioReverbPreset { Off, Generic, PaddedCell, Room, Bathroom, Livingroom, Stoneroom, Auditorium, Concerthall, Cave, Arena, Hangar, CarpetedHallway, Hallway, StoneCorridor, Alley, Forest, City, Mountains, Quarry, Plain, ParkingLot, SewerPipe, Underwater, Drugged, Dizzy, Psychotic, User }
@@ -108,13 +104,8 @@ namespace UnityEngine
     {
         public static T Load<T>(string path) where T : Object
         {
-            if (typeof(T) != typeof(TextAsset)) return null;
-            foreach (string ext in new[] { ".xml", ".txt", ".json", ".bytes" })
-            {
-                string file = Path.Combine(System.AppContext.BaseDirectory, "Resources", path + ext);
-                if (File.Exists(file)) return new TextAsset(File.ReadAllText(file)) { name = Path.GetFileName(path) } as T;
-            }
-            return null;
+            string file = Path.Combine(System.AppContext.BaseDirectory, "Resources", path + ".xml");
+            return typeof(T) == typeof(TextAsset) && File.Exists(file) ? new TextAsset(File.ReadAllText(file)) { name = Path.GetFileName(path) } as T : null;
         }
     }
 }

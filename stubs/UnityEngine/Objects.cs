@@ -120,23 +120,6 @@ namespace UnityEngine
             foreach (Component c in components) if (c is T t) list.Add(t);
             return list.ToArray();
         }
-        public T GetComponentInChildren<T>(bool includeInactive = false)
-        {
-            T[] all = GetComponentsInChildren<T>(includeInactive);
-            return all.Length > 0 ? all[0] : default;
-        }
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false)
-        {
-            List<T> list = new List<T>();
-            Collect(transform, includeInactive, list);
-            return list.ToArray();
-        }
-        static void Collect<T>(Transform t, bool includeInactive, List<T> list)
-        {
-            if (!includeInactive && !t.gameObject.activeInHierarchy) return;
-            foreach (Component c in t.gameObject.components) if (c is T x) list.Add(x);
-            foreach (Transform ch in t.children) Collect(ch, includeInactive, list);
-        }
 
         // Active objects only, as in Unity.
         public static GameObject Find(string name)
@@ -160,8 +143,6 @@ namespace UnityEngine
         public T GetComponent<T>() => gameObject.GetComponent<T>();
         public Component GetComponent(Type type) => gameObject.GetComponent(type);
         public T[] GetComponents<T>() => gameObject.GetComponents<T>();
-        public T GetComponentInChildren<T>(bool includeInactive = false) => gameObject.GetComponentInChildren<T>(includeInactive);
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => gameObject.GetComponentsInChildren<T>(includeInactive);
     }
 
     public class Behaviour : Component
@@ -221,7 +202,6 @@ namespace UnityEngine
         public Vector3 lossyScale => parentT == null ? ls : Vector3.Scale(parentT.lossyScale, ls);
 
         public Vector3 right => rotation * Vector3.right;
-        public Vector3 up => rotation * Vector3.up;
         public Vector3 forward => rotation * Vector3.forward;
 
         public Vector3 TransformPoint(Vector3 p)
@@ -237,7 +217,6 @@ namespace UnityEngine
         }
 
         public Transform parent { get => parentT; set => SetParent(value, true); }
-        public Transform root => parentT == null ? this : parentT.root;
         public int childCount => children.Count;
         public Transform GetChild(int index) => children[index];
         public int GetSiblingIndex() => (parentT != null ? parentT.children : Engine.roots).IndexOf(this);
@@ -262,27 +241,10 @@ namespace UnityEngine
             if (wasActive != gameObject.activeInHierarchy) Engine.ActiveChanged(gameObject, !wasActive);
         }
 
-        public void LookAt(Transform target) => LookAt(target.position, Vector3.up);
-        public void LookAt(Transform target, Vector3 worldUp) => LookAt(target.position, worldUp);
-        public void LookAt(Vector3 worldPosition) => LookAt(worldPosition, Vector3.up);
-        public void LookAt(Vector3 worldPosition, Vector3 worldUp)
+        public void LookAt(Transform target)
         {
-            Vector3 dir = worldPosition - position;
-            if (dir.sqrMagnitude > 1e-12f) rotation = Quaternion.LookRotation(dir, worldUp);
-        }
-
-        // A child by name, or by a path of names separated by '/'.
-        public Transform Find(string n)
-        {
-            Transform t = this;
-            foreach (string part in n.Split('/'))
-            {
-                Transform next = null;
-                foreach (Transform ch in t.children) if (ch.name == part) { next = ch; break; }
-                if (next == null) return null;
-                t = next;
-            }
-            return t;
+            Vector3 dir = target.position - position;
+            if (dir.sqrMagnitude > 1e-12f) rotation = Quaternion.LookRotation(dir, Vector3.up);
         }
 
         public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
@@ -369,7 +331,6 @@ namespace UnityEngine
     public class AsyncOperation : YieldInstruction
     {
         public bool isDone { get; internal set; }
-        public float progress { get; internal set; }
     }
 
     public static class Time
@@ -428,17 +389,17 @@ namespace UnityEngine
 
 namespace UnityEngine.SceneManagement
 {
-    public enum LoadSceneMode { Single, Additive }
+    public enum LoadSceneMode { Single }
 
 
     // Scenes load at the end of the frame: the objects not kept by DontDestroyOnLoad go, then Engine.SceneLoader lays out the new one.
     public static class SceneManager
     {
-        public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode = LoadSceneMode.Single) => Engine.RequestScene(sceneBuildIndex, mode, null);
-        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex, LoadSceneMode mode = LoadSceneMode.Single)
+        public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode = LoadSceneMode.Single) => Engine.RequestScene(sceneBuildIndex, null);
+        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex)
         {
             AsyncOperation op = new AsyncOperation();
-            Engine.RequestScene(sceneBuildIndex, mode, op);
+            Engine.RequestScene(sceneBuildIndex, op);
             return op;
         }
     }

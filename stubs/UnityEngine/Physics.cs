@@ -3,13 +3,13 @@ using System;
 
 namespace UnityEngine
 {
-    public enum ForceMode { Force = 0, Impulse = 1, VelocityChange = 2, Acceleration = 5 }
+    public enum ForceMode { Force = 0 }
 
     // No gravity and no contacts: forces change the velocities, drag slows them, and the velocities move the body.
     public class Rigidbody : Component
     {
         float massField = 1f;
-        Vector3 force, impulse, torque, angularImpulse;
+        Vector3 force, torque;
 
         public Vector3 velocity { get; set; }
         public Vector3 angularVelocity { get; set; }
@@ -18,36 +18,21 @@ namespace UnityEngine
         public float angularDrag { get; set; } = 0.05f;
         public float maxAngularVelocity { get; set; } = 7f;
         public bool freezeRotation { get; set; }
-        public bool isKinematic { get; set; }
 
-        public void AddForce(Vector3 f, ForceMode mode = ForceMode.Force) => Add(ref force, ref impulse, f, mode);
-        public void AddForce(float x, float y, float z, ForceMode mode = ForceMode.Force) => AddForce(new Vector3(x, y, z), mode);
+        public void AddForce(float x, float y, float z, ForceMode mode = ForceMode.Force) => force += new Vector3(x, y, z) / mass;
         // The body's mass stands for its inertia.
-        public void AddTorque(Vector3 t, ForceMode mode = ForceMode.Force) => Add(ref torque, ref angularImpulse, t, mode);
-        public void AddTorque(float x, float y, float z, ForceMode mode = ForceMode.Force) => AddTorque(new Vector3(x, y, z), mode);
-
-        void Add(ref Vector3 continuous, ref Vector3 instant, Vector3 f, ForceMode mode)
-        {
-            switch (mode)
-            {
-                case ForceMode.Force: continuous += f / mass; break;
-                case ForceMode.Acceleration: continuous += f; break;
-                case ForceMode.Impulse: instant += f / mass; break;
-                default: instant += f; break;
-            }
-        }
+        public void AddTorque(Vector3 t, ForceMode mode = ForceMode.Force) => torque += t / mass;
 
         // One fixed step.
         internal void Step(float dt)
         {
-            Vector3 f = force, i = impulse, t = torque, ti = angularImpulse;
-            force = impulse = torque = angularImpulse = Vector3.zero;
-            if (isKinematic) return;
-            velocity = (velocity + f * dt + i) * (1f / (1f + drag * dt));
+            Vector3 f = force, t = torque;
+            force = torque = Vector3.zero;
+            velocity = (velocity + f * dt) * (1f / (1f + drag * dt));
             if (freezeRotation) angularVelocity = Vector3.zero;
             else
             {
-                Vector3 w = (angularVelocity + t * dt + ti) * (1f / (1f + angularDrag * dt));
+                Vector3 w = (angularVelocity + t * dt) * (1f / (1f + angularDrag * dt));
                 float m = w.magnitude;
                 if (m > maxAngularVelocity) w = w * (maxAngularVelocity / m);
                 angularVelocity = w;
@@ -60,7 +45,7 @@ namespace UnityEngine
 
     public class PhysicMaterial : Object
     {
-        public float dynamicFriction = 0.6f, staticFriction = 0.6f, bounciness;
+        public float dynamicFriction = 0.6f, staticFriction = 0.6f;
         public PhysicMaterial() { }
         public PhysicMaterial(string name) { this.name = name; }
     }
@@ -71,7 +56,6 @@ namespace UnityEngine
         PhysicMaterial mat;
         bool own;
 
-        public bool enabled { get; set; } = true;
         public bool isTrigger { get; set; }
         // As in Unity, the first read makes the collider its own copy of the shared material.
         public PhysicMaterial material
@@ -81,47 +65,35 @@ namespace UnityEngine
                 if (!own)
                 {
                     PhysicMaterial m = new PhysicMaterial((mat != null ? mat.name : "Default") + " (Instance)");
-                    if (mat != null) { m.dynamicFriction = mat.dynamicFriction; m.staticFriction = mat.staticFriction; m.bounciness = mat.bounciness; }
+                    if (mat != null) { m.dynamicFriction = mat.dynamicFriction; m.staticFriction = mat.staticFriction; }
                     mat = m; own = true;
                 }
                 return mat;
             }
             set { mat = value; own = true; }
         }
-        public Rigidbody attachedRigidbody
-        {
-            get
-            {
-                for (Transform t = transform; t != null; t = t.parent) { Rigidbody rb = t.GetComponent<Rigidbody>(); if (rb != null) return rb; }
-                return null;
-            }
-        }
-
         // Where a ray (direction of length 1) first enters the collider; a ray that starts inside does not hit it.
-        internal virtual bool Cast(Vector3 origin, Vector3 dir, out float distance, out Vector3 normal) =>
-            CastBox(Vector3.zero, Vector3.one, origin, dir, out distance, out normal);
+        internal virtual bool Cast(Vector3 origin, Vector3 dir, out float distance) =>
+            CastBox(Vector3.zero, Vector3.one, origin, dir, out distance);
 
-        internal bool CastBox(Vector3 center, Vector3 size, Vector3 origin, Vector3 dir, out float distance, out Vector3 normal)
+        internal bool CastBox(Vector3 center, Vector3 size, Vector3 origin, Vector3 dir, out float distance)
         {
-            distance = 0; normal = Vector3.zero;
+            distance = 0;
             Vector3 o = transform.InverseTransformPoint(origin), d = transform.InverseTransformPoint(origin + dir) - o;
             float near = float.NegativeInfinity, far = float.PositiveInfinity;
-            int axis = -1; float side = 0;
             for (int k = 0; k < 3; k++)
             {
                 float ok = Get(o, k), dk = Get(d, k), half = Math.Abs(Get(size, k)) / 2f, c = Get(center, k);
                 float lo = c - half, hi = c + half;
                 if (Math.Abs(dk) < 1e-12f) { if (ok < lo || ok > hi) return false; continue; }
-                float t1 = (lo - ok) / dk, t2 = (hi - ok) / dk, s = -1f;
-                if (t1 > t2) { float x = t1; t1 = t2; t2 = x; s = 1f; }
-                if (t1 > near) { near = t1; axis = k; side = s; }
-                if (t2 < far) far = t2;
+                float t1 = (lo - ok) / dk, t2 = (hi - ok) / dk;
+                if (t1 > t2) { float x = t1; t1 = t2; t2 = x; }
+                near = Math.Max(near, t1);
+                far = Math.Min(far, t2);
                 if (near > far) return false;
             }
-            if (axis < 0 || near < 0f) return false;
+            if (float.IsNegativeInfinity(near) || near < 0f) return false;
             distance = near;
-            Vector3 n = new Vector3(axis == 0 ? side : 0, axis == 1 ? side : 0, axis == 2 ? side : 0);
-            normal = (transform.rotation * n).normalized;
             return true;
         }
 
@@ -132,17 +104,17 @@ namespace UnityEngine
     {
         public Vector3 center { get; set; } = Vector3.zero;
         public Vector3 size { get; set; } = Vector3.one;
-        internal override bool Cast(Vector3 origin, Vector3 dir, out float distance, out Vector3 normal) =>
-            CastBox(center, size, origin, dir, out distance, out normal);
+        internal override bool Cast(Vector3 origin, Vector3 dir, out float distance) =>
+            CastBox(center, size, origin, dir, out distance);
     }
 
     public class SphereCollider : Collider
     {
         public Vector3 center { get; set; } = Vector3.zero;
         public float radius { get; set; } = 0.5f;
-        internal override bool Cast(Vector3 origin, Vector3 dir, out float distance, out Vector3 normal)
+        internal override bool Cast(Vector3 origin, Vector3 dir, out float distance)
         {
-            distance = 0; normal = Vector3.zero;
+            distance = 0;
             Vector3 s = transform.lossyScale, c = transform.TransformPoint(center);
             float r = radius * Math.Max(Math.Abs(s.x), Math.Max(Math.Abs(s.y), Math.Abs(s.z)));
             Vector3 oc = origin - c;
@@ -150,11 +122,8 @@ namespace UnityEngine
             if (q <= 0f) return false;   // starts inside
             float disc = b * b - q;
             if (disc < 0f) return false;
-            float t = -b - (float)Math.Sqrt(disc);
-            if (t < 0f) return false;
-            distance = t;
-            normal = (origin + dir * t - c).normalized;
-            return true;
+            distance = -b - (float)Math.Sqrt(disc);
+            return distance >= 0f;
         }
     }
 
@@ -169,25 +138,17 @@ namespace UnityEngine
     public struct RaycastHit
     {
         public Vector3 point { get; internal set; }
-        public Vector3 normal { get; internal set; }
         public float distance { get; internal set; }
         public Collider collider { get; internal set; }
-        public Transform transform => collider != null ? collider.transform : null;
-        public Rigidbody rigidbody => collider != null ? collider.attachedRigidbody : null;
     }
 
     public static class Physics
     {
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity) =>
-            Raycast(ray.origin, ray.direction, out hitInfo, maxDistance);
-        public static bool Raycast(Ray ray, float maxDistance = float.PositiveInfinity) => Raycast(ray.origin, ray.direction, out _, maxDistance);
-        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance = float.PositiveInfinity) => Raycast(origin, direction, out _, maxDistance);
-
-        // The nearest enabled collider of an active object along the ray.
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity)
+        // The nearest collider of an active object along the ray.
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = float.PositiveInfinity)
         {
             hitInfo = new RaycastHit();
-            Vector3 dir = direction.normalized;
+            Vector3 dir = ray.direction;
             if (dir.sqrMagnitude == 0f) return false;
             bool hit = false;
             float best = maxDistance;
@@ -196,9 +157,9 @@ namespace UnityEngine
                 if (!go.activeInHierarchy) continue;
                 foreach (Collider c in go.GetComponents<Collider>())
                 {
-                    if (!c.enabled || !c.Cast(origin, dir, out float d, out Vector3 n) || d > best) continue;
+                    if (!c.Cast(ray.origin, dir, out float d) || d > best) continue;
                     best = d; hit = true;
-                    hitInfo = new RaycastHit { point = origin + dir * d, normal = n, distance = d, collider = c };
+                    hitInfo = new RaycastHit { point = ray.origin + dir * d, distance = d, collider = c };
                 }
             }
             return hit;
@@ -207,12 +168,8 @@ namespace UnityEngine
 
     public class Collision
     {
-        public Collision(Collider collider, Vector3 relativeVelocity) { this.collider = collider; this.relativeVelocity = relativeVelocity; }
+        public Collision(Collider collider) { this.collider = collider; }
         public Collider collider { get; }
-        public Vector3 relativeVelocity { get; }
-        public GameObject gameObject => collider.gameObject;
-        public Transform transform => collider.transform;
-        public Rigidbody rigidbody => collider.attachedRigidbody;
     }
 
     public enum JointDriveMode { None = 0, Position = 1, Velocity = 2, PositionAndVelocity = 3 }
