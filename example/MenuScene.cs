@@ -20,7 +20,7 @@ public static class MenuScene
         return t;
     }
 
-    static readonly string[] TruckNames = { "K-az jeep", "S-Land Gunboat", "Land Launcher", "Land diva", "Sk5 jeep", "Ground Leopar", "Pietra" };
+    public static readonly string[] TruckNames = { "K-az jeep", "S-Land Gunboat", "Land Launcher", "Land diva", "Sk5 jeep", "Ground Leopar", "Pietra" };
     static readonly int[,] Specs = {
         { 5000, 1000, 2000, 3000, 10, 10, 15, 60, 50, 55, 50 },
         { 15000, 2000, 4000, 6000, 10, 15, 15, 75, 60, 60, 65 },

@@ -79,9 +79,10 @@ public static class Runner
             case "enter": Engine.Trigger(Zone(target[0]), Toucher(target), "OnTriggerEnter"); return;
             case "exit": Engine.Trigger(Zone(target[0]), Toucher(target), "OnTriggerExit"); return;
             case "stay":
+                Collider zone = Zone(target[0]), toucher = Toucher(target);
                 for (int i = 0; i < 30; i++)
                 {
-                    Engine.Trigger(Zone(target[0]), Toucher(target), "OnTriggerStay");
+                    Engine.Trigger(zone, toucher, "OnTriggerStay");
                     Engine.Frame();
                 }
                 return;

@@ -5,7 +5,6 @@ using UnityEngine;
 
 public static class Trucks
 {
-    static readonly string[] Names = { "K-az jeep", "S-Land Gunboat", "Land Launcher", "Land diva", "Sk5 jeep", "Ground Leopar", "Pietra" };
     // Power, FrenSertligi, GeriHiz, DireksiyonSertligi, MaxAngularVel, benzin_hizi, body mass (the garage's stats grown into the drive)
     static readonly float[,] Specs = {
         { 60, 150, 20, 1.0f, 16.0f, 1.0f, 1800 }, { 75, 180, 22, 1.1f, 16.5f, 1.1f, 2200 },
@@ -27,9 +26,9 @@ public static class Trucks
     public static void Build(Transform silinmicek)
     {
         Transform holder = T("oyun_araclar", silinmicek);
-        for (int i = 0; i < Names.Length; i++)
+        for (int i = 0; i < MenuScene.TruckNames.Length; i++)
         {
-            Transform a = T(Names[i], holder);
+            Transform a = T(MenuScene.TruckNames[i], holder);
             a.gameObject.SetActive(false);
             truckk_yeni t = a.gameObject.AddComponent<truckk_yeni>();
             Transform govde = T("govde", a, typeof(Rigidbody), typeof(BoxCollider), typeof(AudioReverbFilter));
@@ -75,7 +74,7 @@ public static class Trucks
             foreach (string n in new[] { "idleSound", "StartSound", "HighSound", "GearShiftSound", "NormalSound", "LowSound", "StopSound" })
                 typeof(truckk_yeni).GetField(n).SetValue(t, T(n, sesler));
             foreach (string n in new[] { "idleClip", "StartClip", "HighClip", "GearClip", "NormalClip", "LowClip", "StopClip" })
-                typeof(truckk_yeni).GetField(n).SetValue(t, new AudioClip { name = n, length = n == "StartClip" || n == "StopClip" ? 1.5f : 2f });
+                typeof(truckk_yeni).GetField(n).SetValue(t, new AudioClip { name = n });
 
             t.Power = Specs[i, 0]; t.FrenSertligi = Specs[i, 1]; t.GeriHiz = Specs[i, 2];
             t.DireksiyonSertligi = Specs[i, 3]; t.MaxAngularVel = Specs[i, 4]; t.benzin_hizi = Specs[i, 5];

@@ -25,7 +25,7 @@ public abstract class Oyun : IDisposable
 
     protected static string Play(params string[] actions)
     {
-        return Runner.Boot() + string.Concat(actions.Select(Runner.Do));
+        return Runner.Boot() + Go(actions);
     }
 
     // A player who has had the first ride, so that the menu stays.
@@ -37,7 +37,7 @@ public abstract class Oyun : IDisposable
     protected static sahne_ayarlar S => Camera.main.GetComponent<sahne_ayarlar>();
     protected static truckk_yeni Truck => S.arac_noktalar[S.arac].parent.parent.GetComponent<truckk_yeni>();
     protected static string Text(Transform t) => t.GetComponent<UnityEngine.UI.Text>().text;
-    protected static void Go(params string[] actions) { foreach (string a in actions) Runner.Do(a); }
+    protected static string Go(params string[] actions) => string.Concat(actions.Select(Runner.Do));
 
     // A returning player's career level, past its countdown.
     protected static void Career(params string[] then)

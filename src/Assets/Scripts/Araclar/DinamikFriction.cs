@@ -21,10 +21,11 @@ public class DinamikFriction : MonoBehaviour {
     }
 
     void Update () {
-        if (GetComponent<Collider> () != null) {
+        Collider teker = GetComponent<Collider> ();
+        if (teker != null) {
             float deger = surtunme [Mathf.Clamp (seviye, 0, surtunme.Length - 1)];
-            GetComponent<Collider> ().material.dynamicFriction = deger;
-            GetComponent<Collider> ().material.staticFriction = deger;
+            teker.material.dynamicFriction = deger;
+            teker.material.staticFriction = deger;
         }
     }
 }
