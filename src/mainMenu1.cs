@@ -882,6 +882,7 @@ public class mainMenu1 : MonoBehaviour
         panel_reset_onay.transform.position = outSide.position;
 
         reset_onay=false;
+		Destroy (silinmicek.gameObject, 0.2f);
 		SceneManager.LoadScene (Application.loadedLevel);
 	}
     public void Yardim()
@@ -3232,7 +3233,6 @@ public class mainMenu1 : MonoBehaviour
     public void reset_profile()
     {
 		PlayerPrefs.SetInt ("hatakaldir", 1);
-		Destroy (silinmicek.gameObject, 0.2f);
 		panel_reset_onay.gameObject.SetActive(true);
 		bg_panel_reset_onay.transform.position = inside.position;
 		panel_reset_onay.transform.position = inside.position;

@@ -187,14 +187,16 @@ public class MenuTests : Oyun
     [Fact]
     public void M16_reset_the_profile()
     {
-        Play("mainMenu1.facebook", "mainMenu1.reset_profile", "mainMenu1.OnayBack");
+        Play("mainMenu1.facebook", "mainMenu1.reset_profile", "mainMenu1.OnayBack", "wait=1");
         Assert.Equal(2, Int("Gold"));
+        Assert.Single(Engine.Objects, g => g.tag == "silinmicek");
         Runner.Do("mainMenu1.reset_profile");
         Assert.True(Menu.panel_reset_onay.gameObject.activeSelf);
         Runner.Do("mainMenu1.Resetonay");
-        Runner.Do("wait=0.1");
+        Runner.Do("wait=0.3");
         Assert.Equal(0, Int("facebook"));
         Assert.Equal(5000, Int("Money"));
+        Assert.Single(Engine.Objects, g => g.tag == "silinmicek");
     }
 
     [Fact]
