@@ -81,4 +81,15 @@ public class MenuRuleTests : Oyun
         Assert.Equal(2, Int("Gold"));
         Assert.Equal("1234", Menu.Para.text);
     }
+
+    [Fact]
+    public void A_sticker_bought_for_a_later_truck_shows_on_the_next_start()
+    {
+        Play("mainMenu1.Saggg", "ek_parca.sticker_ac_kapat", "ek_parca.sticker1=0", "ek_parca.sticker_buy");
+        Assert.Equal(1, Int("10ek_parca"));
+        Play();
+        ek_parca ek = Script<ek_parca>();
+        Assert.True(ek.araclar[1].transform.GetChild(0).GetChild(3).GetChild(0).gameObject.activeSelf);
+        Assert.True(ek.oyun_araclar[1].transform.GetChild(0).GetChild(3).GetChild(0).gameObject.activeSelf);
+    }
 }

@@ -27,7 +27,6 @@ public class ek_parca : MonoBehaviour {
                     oyun_araclar[j].transform.GetChild(0).GetChild(3).GetChild(i).gameObject.SetActive(true);
                     buy_panel.SetActive(false);
                     deg = i;
-                    j = deg;
                 }
             }
         }
