@@ -25,12 +25,13 @@ public class LevelTests : Oyun
     {
         Returning();
         Play();
-        PlayerPrefs.SetInt("Truck2", 1);
-        Go("mainMenu1.Garaje", "mainMenu1.MyTrucks", "mainMenu1.Saggg", "mainMenu1.VarsayilanYap", "mainMenu1.Upgaredes", "mainMenu1.GucArtir",
+        PlayerPrefs.SetInt("Truck1", 1);
+        Go("mainMenu1.Garaje", "mainMenu1.MyTrucks", "mainMenu1.Saggg", "mainMenu1.VarsayilanYap", "mainMenu1.Upgaredes", "mainMenu1.GucArtir", "mainMenu1.FrenArtir",
             "mainMenu1.GarajeBack", "mainMenu1.Kariyer", "mainMenu1.level_yukleme=4", "mainMenu1.DevamEtt", "mainMenu1.DevamEtt", "wait=2.5");
         Assert.Equal(4, Int("level"));
-        Assert.Equal("Land Launcher", Truck.name);
-        Assert.Equal(90 + 15, Truck.Power);
+        Assert.Equal("S-Land Gunboat", Truck.name);
+        Assert.Equal(75 + 15, Truck.Power);
+        Assert.Equal(180 + 15, Truck.FrenSertligi);
         Assert.Equal(new Vector3(-150, 0, -400), Vector3.Scale(Truck.transform.position, new Vector3(1, 0, 1)));
         Assert.Equal(S.newFinishPoints[3].position, S.Oyun_bitis_bit.transform.position);
         Assert.True(S.Oyun_bitis_bit.activeSelf && S.check_bas1.activeSelf);

@@ -1524,46 +1524,46 @@ public class sahne_ayarlar : MonoBehaviour
 			StartCoroutine (yuk_bekle ());
 
 			if (!ek_dorse) {
-				if (arac == 6) {
+				if (arac == 0) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc00") + PlayerPrefs.GetInt ("upgrade_guc01") + PlayerPrefs.GetInt ("upgrade_guc02");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon00") + PlayerPrefs.GetFloat ("upgrade_suspansiyon01") + PlayerPrefs.GetFloat ("upgrade_suspansiyon02");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren00") + PlayerPrefs.GetInt ("upgrade_fren01") + PlayerPrefs.GetInt ("upgrade_fren02");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma00") + PlayerPrefs.GetInt ("upgrade_tutunma01") + PlayerPrefs.GetInt ("upgrade_tutunma02");
 				}
-				if (arac == 8) {
+				if (arac == 1) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc10") + PlayerPrefs.GetInt ("upgrade_guc11") + PlayerPrefs.GetInt ("upgrade_guc12");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon10") + PlayerPrefs.GetFloat ("upgrade_suspansiyon11") + PlayerPrefs.GetFloat ("upgrade_suspansiyon12");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren10") + PlayerPrefs.GetInt ("upgrade_fren11") + PlayerPrefs.GetInt ("upgrade_fren12");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma10") + PlayerPrefs.GetInt ("upgrade_tutunma11") + PlayerPrefs.GetInt ("upgrade_tutunma12");
 
 				}
-				if (arac >= 0 && arac < 5) {
+				if (arac == 2) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc20") + PlayerPrefs.GetInt ("upgrade_guc21") + PlayerPrefs.GetInt ("upgrade_guc22");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon20") + PlayerPrefs.GetFloat ("upgrade_suspansiyon21") + PlayerPrefs.GetFloat ("upgrade_suspansiyon22");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren20") + PlayerPrefs.GetInt ("upgrade_fren21") + PlayerPrefs.GetInt ("upgrade_fren22");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma20") + PlayerPrefs.GetInt ("upgrade_tutunma21") + PlayerPrefs.GetInt ("upgrade_tutunma22");
 
 				}
-				if (arac == 15) {
+				if (arac == 3) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc30") + PlayerPrefs.GetInt ("upgrade_guc31") + PlayerPrefs.GetInt ("upgrade_guc32");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon30") + PlayerPrefs.GetFloat ("upgrade_suspansiyon31") + PlayerPrefs.GetFloat ("upgrade_suspansiyon32");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren30") + PlayerPrefs.GetInt ("upgrade_fren31") + PlayerPrefs.GetInt ("upgrade_fren32");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma30") + PlayerPrefs.GetInt ("upgrade_tutunma31") + PlayerPrefs.GetInt ("upgrade_tutunma32");
 				}
-				if (arac == 9) {
+				if (arac == 4) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc40") + PlayerPrefs.GetInt ("upgrade_guc41") + PlayerPrefs.GetInt ("upgrade_guc42");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon40") + PlayerPrefs.GetFloat ("upgrade_suspansiyon41") + PlayerPrefs.GetFloat ("upgrade_suspansiyon42");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren40") + PlayerPrefs.GetInt ("upgrade_fren41") + PlayerPrefs.GetInt ("upgrade_fren42");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma40") + PlayerPrefs.GetInt ("upgrade_tutunma41") + PlayerPrefs.GetInt ("upgrade_tutunma42");
 				}
-				if (arac == 7) {
+				if (arac == 5) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc50") + PlayerPrefs.GetInt ("upgrade_guc51") + PlayerPrefs.GetInt ("upgrade_guc52");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon50") + PlayerPrefs.GetFloat ("upgrade_suspansiyon51") + PlayerPrefs.GetFloat ("upgrade_suspansiyon52");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren50") + PlayerPrefs.GetInt ("upgrade_fren51") + PlayerPrefs.GetInt ("upgrade_fren52");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma50") + PlayerPrefs.GetInt ("upgrade_tutunma51") + PlayerPrefs.GetInt ("upgrade_tutunma52");
 
 				}
-				if (arac == 5) {
+				if (arac == 6) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc60") + PlayerPrefs.GetInt ("upgrade_guc61") + PlayerPrefs.GetInt ("upgrade_guc62");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon60") + PlayerPrefs.GetFloat ("upgrade_suspansiyon61") + PlayerPrefs.GetFloat ("upgrade_suspansiyon62");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren60") + PlayerPrefs.GetInt ("upgrade_fren61") + PlayerPrefs.GetInt ("upgrade_fren62");
@@ -1627,46 +1627,46 @@ public class sahne_ayarlar : MonoBehaviour
 			}
 
 			if (ek_dorse) {
-				if (arac == 6) {
+				if (arac == 0) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc00") + PlayerPrefs.GetInt ("upgrade_guc01") + PlayerPrefs.GetInt ("upgrade_guc02");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon00") + PlayerPrefs.GetFloat ("upgrade_suspansiyon01") + PlayerPrefs.GetFloat ("upgrade_suspansiyon02");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren00") + PlayerPrefs.GetInt ("upgrade_fren01") + PlayerPrefs.GetInt ("upgrade_fren02");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma00") + PlayerPrefs.GetInt ("upgrade_tutunma01") + PlayerPrefs.GetInt ("upgrade_tutunma02");
 				}
-				if (arac == 8) {
+				if (arac == 1) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc10") + PlayerPrefs.GetInt ("upgrade_guc11") + PlayerPrefs.GetInt ("upgrade_guc12");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon10") + PlayerPrefs.GetFloat ("upgrade_suspansiyon11") + PlayerPrefs.GetFloat ("upgrade_suspansiyon12");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren10") + PlayerPrefs.GetInt ("upgrade_fren11") + PlayerPrefs.GetInt ("upgrade_fren12");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma10") + PlayerPrefs.GetInt ("upgrade_tutunma11") + PlayerPrefs.GetInt ("upgrade_tutunma12");
 
 				}
-				if (arac >= 0 && arac < 5) {
+				if (arac == 2) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc20") + PlayerPrefs.GetInt ("upgrade_guc21") + PlayerPrefs.GetInt ("upgrade_guc22");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon20") + PlayerPrefs.GetFloat ("upgrade_suspansiyon21") + PlayerPrefs.GetFloat ("upgrade_suspansiyon22");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren20") + PlayerPrefs.GetInt ("upgrade_fren21") + PlayerPrefs.GetInt ("upgrade_fren22");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma20") + PlayerPrefs.GetInt ("upgrade_tutunma21") + PlayerPrefs.GetInt ("upgrade_tutunma22");
 
 				}
-				if (arac == 15) {
+				if (arac == 3) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc30") + PlayerPrefs.GetInt ("upgrade_guc31") + PlayerPrefs.GetInt ("upgrade_guc32");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon30") + PlayerPrefs.GetFloat ("upgrade_suspansiyon31") + PlayerPrefs.GetFloat ("upgrade_suspansiyon32");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren30") + PlayerPrefs.GetInt ("upgrade_fren31") + PlayerPrefs.GetInt ("upgrade_fren32");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma30") + PlayerPrefs.GetInt ("upgrade_tutunma31") + PlayerPrefs.GetInt ("upgrade_tutunma32");
 				}
-				if (arac == 9) {
+				if (arac == 4) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc40") + PlayerPrefs.GetInt ("upgrade_guc41") + PlayerPrefs.GetInt ("upgrade_guc42");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon40") + PlayerPrefs.GetFloat ("upgrade_suspansiyon41") + PlayerPrefs.GetFloat ("upgrade_suspansiyon42");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren40") + PlayerPrefs.GetInt ("upgrade_fren41") + PlayerPrefs.GetInt ("upgrade_fren42");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma40") + PlayerPrefs.GetInt ("upgrade_tutunma41") + PlayerPrefs.GetInt ("upgrade_tutunma42");
 				}
-				if (arac == 7) {
+				if (arac == 5) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc50") + PlayerPrefs.GetInt ("upgrade_guc51") + PlayerPrefs.GetInt ("upgrade_guc52");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon50") + PlayerPrefs.GetFloat ("upgrade_suspansiyon51") + PlayerPrefs.GetFloat ("upgrade_suspansiyon52");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren50") + PlayerPrefs.GetInt ("upgrade_fren51") + PlayerPrefs.GetInt ("upgrade_fren52");
 					GetComponent<DinamikFriction> ().seviye += PlayerPrefs.GetInt ("upgrade_tutunma50") + PlayerPrefs.GetInt ("upgrade_tutunma51") + PlayerPrefs.GetInt ("upgrade_tutunma52");
 
 				}
-				if (arac == 5) {
+				if (arac == 6) {
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().Power += PlayerPrefs.GetInt ("upgrade_guc60") + PlayerPrefs.GetInt ("upgrade_guc61") + PlayerPrefs.GetInt ("upgrade_guc62");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().DireksiyonSertligi += PlayerPrefs.GetFloat ("upgrade_suspansiyon60") + PlayerPrefs.GetFloat ("upgrade_suspansiyon61") + PlayerPrefs.GetFloat ("upgrade_suspansiyon62");
 					arac_noktalar [arac].parent.parent.gameObject.GetComponent<truckk_yeni> ().FrenSertligi += PlayerPrefs.GetInt ("upgrade_fren60") + PlayerPrefs.GetInt ("upgrade_fren61") + PlayerPrefs.GetInt ("upgrade_fren62");
