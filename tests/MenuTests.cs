@@ -35,6 +35,9 @@ public class MenuTests : Oyun
         Assert.Equal("Ayarlar", Script<ItemLoader>().Ayarlar.text);
         Runner.Do("mainMenu1.dil_ayari");
         Assert.NotSame(flag, Menu.dil_buton.GetComponent<Image>().sprite);
+        Runner.Do("ItemLoader.Tiklandi");
+        Assert.Equal(2, Int("dil"));
+        Assert.Equal("Einstellungen", Script<ItemLoader>().Ayarlar.text);
     }
 
     [Fact]
