@@ -17,6 +17,7 @@ public static class Runner
 
     static int loads;
     static Dictionary<string, object> prefs;
+    static Snapshot before;
     static readonly StringBuilder told = new StringBuilder();
 
     public static string Boot()
@@ -24,15 +25,15 @@ public static class Runner
         Engine.SceneLoader = Load;
         PlayerPrefs.Load();
         Begin();
+        before = new Snapshot();
         Engine.Start(0);
-        Snapshot before = Take();
         Engine.Frame();
         return Report("start", before);
     }
 
     public static string Do(string action)
     {
-        Snapshot before = Take();
+        before = Take();
         Begin();
         Perform(action);
         // One frame, and one more after each scene it loaded, so that the new scene has started.
@@ -53,6 +54,10 @@ public static class Runner
         told.Append("  scene " + index + " loaded\n");
         loads++;
         Scenes.Build(index);
+        // The new scene's objects as laid out, so that what its code sets up is told against its layout.
+        Snapshot laid = Take();
+        foreach (KeyValuePair<GameObject, bool> g in laid.shown) before.shown.TryAdd(g.Key, g.Value);
+        foreach (KeyValuePair<Text, string> t in laid.texts) before.texts.TryAdd(t.Key, t.Value);
     }
 
     static void TellPrefs()

@@ -10,7 +10,10 @@ public class LevelTests : Oyun
     [Fact]
     public void L1_from_menu_to_level()
     {
-        Career();
+        Returning();
+        string told = Play("mainMenu1.Kariyer", "mainMenu1.DevamEtt", "mainMenu1.DevamEtt", "wait=7");
+        Assert.Contains("  scene 3 loaded\n", told);
+        Assert.Contains("  shown  Harita/check_bas1\n", told);
         Assert.Equal(3, Engine.Scene);
         Assert.Equal(new[] { 2, 3 }, new[] { Int("oyun_modu"), Int("Sahne") });
         Transform trucks = Obj("oyun_araclar").transform;
