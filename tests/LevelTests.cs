@@ -182,6 +182,8 @@ public class LevelTests : Oyun
         Rigidbody body = Truck.transform.GetChild(0).GetComponent<Rigidbody>();
         Assert.True(mud.particles[0].gameObject.activeSelf);
         Assert.True(mud.particles[0].GetChild(0).GetComponent<EllipsoidParticleEmitter>().maxSize > 0);
+        Vector3 gap = mud.particles[1].position - Truck.Wheels[1].position;
+        Assert.True(new Vector2(gap.x, gap.z).magnitude < 0.5f, gap.ToString());
         Assert.True(body.velocity.z > 0);
         Assert.True(body.drag > 0);
         Assert.True(body.GetComponent<AudioReverbFilter>().enabled);
