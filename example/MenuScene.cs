@@ -217,5 +217,8 @@ public static class MenuScene
         T("fpscounter", c).gameObject.AddComponent<fpscounter>();
         Transform rc = T("ReklamCikar", c);
         rc.gameObject.AddComponent<ReklamCikar>().ReklamPanel = Off(T("ReklamPanel", rc).gameObject);
+        Transform d = T("deneme", null, typeof(deneme));
+        d.position = new Vector3(6f, 2f, -6f);
+        d.GetComponent<deneme>().target = araclar;
     }
 }

@@ -278,5 +278,7 @@ public class MenuTests : Oyun
         Assert.Equal(Vector3.one, Script<izle>().transform.localScale);
         Assert.True(Script<ReklamCikar>().ReklamPanel.activeSelf);
         Assert.Contains(GUI.Labels, l => l.Item2.EndsWith("fps)"));
+        deneme d = Script<deneme>();
+        Assert.True(d.transform.forward == (d.target.position - d.transform.position).normalized);
     }
 }
