@@ -9,7 +9,7 @@ public static class Filler
     public static GameObject Make(string name, Transform parent, params Type[] components)
     {
         GameObject go = new GameObject(name);
-        if (parent != null) go.transform.SetParent(parent);
+        if (parent != null) go.transform.SetParent(parent, false);
         foreach (Type t in components) go.AddComponent(t);
         return go;
     }

@@ -64,7 +64,6 @@ public static class Trucks
                 w.localPosition = new Vector3(k < 2 ? 1.1f : -1.1f, -0.6f, k % 2 == 0 ? 2.2f : -1.8f);
                 w.GetComponent<Rigidbody>().mass = 100;
                 Transform tc = T("tireCollider" + (k == 0 ? "" : k.ToString()), w, typeof(SphereCollider), typeof(DinamikFriction));
-                tc.localPosition = Vector3.zero;
                 tc.GetComponent<SphereCollider>().radius = 0.55f;
                 tc.GetComponent<DinamikFriction>().seviye = 4;
                 t.Wheels[k] = w;
