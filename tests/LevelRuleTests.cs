@@ -5,12 +5,14 @@ using Xunit;
 public class LevelRuleTests : Oyun
 {
     [Fact]
-    public void Automatic_gears_climb_with_speed_and_a_stop_under_the_brake_engages_reverse()
+    public void Automatic_gears_climb_with_speed_step_down_when_coasting_and_a_stop_under_the_brake_engages_reverse()
     {
         Career("sahne_ayarlar.CalistirDown", "wait=2", "sahne_ayarlar.GasDown", "wait=3");
         Assert.True(Truck.currentGear > 2);
         Assert.Equal(Truck.currentGear.ToString(), Text(S.Panel_vites));
-        Go("sahne_ayarlar.GasUp", "sahne_ayarlar.FrenDown", "wait=5");
+        Go("sahne_ayarlar.GasUp", "wait=20");
+        Assert.InRange(Truck.currentGear, 1, 4);
+        Go("sahne_ayarlar.FrenDown", "wait=5");
         Assert.Equal(-1, Truck.currentGear);
         Assert.Equal("R", Text(S.Panel_vites));
     }

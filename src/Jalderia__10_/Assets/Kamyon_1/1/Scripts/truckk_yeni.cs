@@ -758,16 +758,18 @@ void Start(){
 		BackGear = false;
 		Reverse = false;
 		yield return new WaitForSeconds(0.3f);
-		if (currentGear != 5) {
+		if (after != 5) {
 			currentGear = (int)after + 1;
 			RPM = 0;
+		} else {
+			currentGear = 5;
 		}
 		once = true;
 	}
 	IEnumerator VitesDusur(float after)//Şanzıman-Vites Azaltma
 	{
 		yield return new WaitForSeconds(0.1f);
-		if (currentGear >= 2 || manuelGear == true) {
+		if (after >= 2 || manuelGear == true) {
 			currentGear = (int)after - 1;
 			RPM = 14000f;
 		}
