@@ -109,6 +109,9 @@ public class LevelTests : Oyun
         Assert.True(S.panel_geri_sayim.gameObject.activeSelf);
         Go("sahne_ayarlar.ana_menu", "wait=0.5");
         Assert.Equal(0, Engine.Scene);
+        Go("mainMenu1.Kariyer", "mainMenu1.DevamEtt", "mainMenu1.DevamEtt", "wait=7", "sahne_ayarlar.geri", "wait=0.5");
+        Assert.Equal(0, Engine.Scene);
+        Assert.Single(Engine.Objects, g => g.GetComponent<Singleton>() != null);
     }
 
     [Fact]

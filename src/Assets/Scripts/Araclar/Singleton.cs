@@ -2,6 +2,7 @@ using UnityEngine;
 
 public class Singleton : MonoBehaviour
 {
+    static Singleton tek;
     int egemen;
     bool calisti = true;
 
@@ -13,6 +14,8 @@ public class Singleton : MonoBehaviour
             if (egemen == 0)
             {
                 egemen++;
+                if (tek != null && tek != this) Destroy(tek.gameObject);
+                tek = this;
 
                 DontDestroyOnLoad(gameObject);
                 Debug.Log("geri dondu");
