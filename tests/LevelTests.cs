@@ -253,6 +253,10 @@ public class LevelTests : Oyun
         Assert.True(ex.x_2.localEulerAngles.x > 9);
         Runner.Do("Physic_OldTruck.Scroll");
         Assert.Equal(new[] { 0.5f, 0.5f }, new[] { ex.UzatmaScrool.value, ex.KepceScrool.value });
+        Go("input=Vertical:1", "wait=1", "sahne_ayarlar.pause");
+        Vector3 paused = new Vector3(ex.X_Dön.eulerAngles.x, ex.Y_Dön.eulerAngles.y);
+        Runner.Do("wait=1");
+        Assert.Equal(paused, new Vector3(ex.X_Dön.eulerAngles.x, ex.Y_Dön.eulerAngles.y));
     }
 
     [Fact]

@@ -38,14 +38,15 @@ public class Physic_OldTruck : MonoBehaviour
         {
             Y_Hiz += 0.1f * Time.deltaTime; //kontrollör sağa, sola bastıkça y eksenindeki dönüş hızı artıyor
             if (Y_Hiz > 0.44f) { Y_Hiz = 0.54f; } //y eksenindeki dönüş hızı buraya ulaştığında durur
+            //dönüş hızları 60 FPS'teki kare başına derece; Time.deltaTime ile kare hızından bağımsız
 
-            Y_Dön.transform.eulerAngles = new Vector3(Y_Dön.transform.eulerAngles.x, Y_Dön.transform.eulerAngles.y + Y_Hiz, Y_Dön.transform.eulerAngles.z);  //x ve z  değeri sabitlenir, 2.ci'ye de (+) varsa sağa (-) varsa sola döner
+            Y_Dön.transform.eulerAngles = new Vector3(Y_Dön.transform.eulerAngles.x, Y_Dön.transform.eulerAngles.y + Y_Hiz * 60 * Time.deltaTime, Y_Dön.transform.eulerAngles.z);  //x ve z  değeri sabitlenir, 2.ci'ye de (+) varsa sağa (-) varsa sola döner
         }
         else
         {
             Y_Hiz -= 0.1f * Time.deltaTime; //kontrollör sağa, sola bastıkça y eksenindeki dönüş hızı artıyor, bırakıldığında sağ, sol 0 olduğu için yavaş yavaş azalıyor
             if (Y_Hiz < 0) { Y_Hiz = 0; } //kontrolör bırakıldığında y eksenindeki dönüş hızı, 0'dan küçük olamaz
-            Y_Dön.transform.eulerAngles = new Vector3(Y_Dön.transform.eulerAngles.x, Y_Dön.transform.eulerAngles.y + Y_Hiz, Y_Dön.transform.eulerAngles.z);  //x ve z  değeri sabitlenir, 2.ci'ye de (+) varsa sağa (-) varsa sola döner
+            Y_Dön.transform.eulerAngles = new Vector3(Y_Dön.transform.eulerAngles.x, Y_Dön.transform.eulerAngles.y + Y_Hiz * 60 * Time.deltaTime, Y_Dön.transform.eulerAngles.z);  //x ve z  değeri sabitlenir, 2.ci'ye de (+) varsa sağa (-) varsa sola döner
         }
 
 
@@ -54,19 +55,19 @@ public class Physic_OldTruck : MonoBehaviour
             Y_2Hiz += 0.1f * Time.deltaTime; //kontrollör sağa, sola bastıkça y eksenindeki dönüş hızı artıyor
             if (Y_2Hiz > 0.44f) { Y_2Hiz = 0.54f; } //y eksenindeki dönüş hızı buraya ulaştığında durur
 
-            Y_Dön.transform.eulerAngles = new Vector3(Y_Dön.transform.eulerAngles.x, Y_Dön.transform.eulerAngles.y - Y_2Hiz, Y_Dön.transform.eulerAngles.z); //x ve z  değeri sabitlenir, 2.ci'ye de (+) varsa sağa (-) varsa sola döner
+            Y_Dön.transform.eulerAngles = new Vector3(Y_Dön.transform.eulerAngles.x, Y_Dön.transform.eulerAngles.y - Y_2Hiz * 60 * Time.deltaTime, Y_Dön.transform.eulerAngles.z); //x ve z  değeri sabitlenir, 2.ci'ye de (+) varsa sağa (-) varsa sola döner
         }     
         else
         {
             Y_2Hiz -= 0.1f * Time.deltaTime; //kontrollör sağa, sola bastıkça y eksenindeki dönüş hızı artıyor, bırakıldığında sağ, sol 0 olduğu için yavaş yavaş azalıyor
             if (Y_2Hiz < 0) { Y_2Hiz = 0; } //kontrolör bırakıldığında y eksenindeki dönüş hızı, 0'dan küçük olamaz
-            Y_Dön.transform.eulerAngles = new Vector3(Y_Dön.transform.eulerAngles.x, Y_Dön.transform.eulerAngles.y - Y_2Hiz, Y_Dön.transform.eulerAngles.z); //x ve z  değeri sabitlenir, 2.ci'ye de (+) varsa sağa (-) varsa sola döner
+            Y_Dön.transform.eulerAngles = new Vector3(Y_Dön.transform.eulerAngles.x, Y_Dön.transform.eulerAngles.y - Y_2Hiz * 60 * Time.deltaTime, Y_Dön.transform.eulerAngles.z); //x ve z  değeri sabitlenir, 2.ci'ye de (+) varsa sağa (-) varsa sola döner
 
         }
 
         //X_Dön
 
-        if (CrossPlatformInputManager.GetAxis("Vertical") == 1) //sonucu 1 ise ileri gider
+        if (CrossPlatformInputManager.GetAxis("Vertical") > 0) //sonucu 0'dan büyükse ileri gider
         {
 
             if (X_Dön.transform.eulerAngles.x < 8)
@@ -77,7 +78,7 @@ public class Physic_OldTruck : MonoBehaviour
             X_Hiz += 0.1f * Time.deltaTime; //kontrollör  ileri, geri bastıkça x eksenindeki dönüş hızı artıyor
             if (X_Hiz > 0.44f) { X_Hiz = 0.54f; } //x eksenindeki dönüş hızı buraya ulaştığında durur
 
-            X_Dön.transform.eulerAngles = new Vector3(X_Dön.transform.eulerAngles.x - X_Hiz, X_Dön.transform.eulerAngles.y, X_Dön.transform.eulerAngles.z);//y ve z değeri sabitlenir, x ekseni'ne de (-) verilerek ileri hareket aktif olur
+            X_Dön.transform.eulerAngles = new Vector3(X_Dön.transform.eulerAngles.x - X_Hiz * 60 * Time.deltaTime, X_Dön.transform.eulerAngles.y, X_Dön.transform.eulerAngles.z);//y ve z değeri sabitlenir, x ekseni'ne de (-) verilerek ileri hareket aktif olur
         }           
 
         if (CrossPlatformInputManager.GetAxis("Vertical") == 0) //sonucu 0 ise yavaşça durur
@@ -97,18 +98,18 @@ public class Physic_OldTruck : MonoBehaviour
             if (X_Hiz > 0)
             {
                 X_Hiz -= 0.1f * Time.deltaTime; //kontrollör ileri,geri bastıkça x eksenindeki dönüş hızı artıyor, bırakıldığında ileri,geri  0 olduğu için yavaş yavaş azalıyor
-                X_Dön.transform.eulerAngles = new Vector3(X_Dön.transform.eulerAngles.x - X_Hiz, X_Dön.transform.eulerAngles.y, X_Dön.transform.eulerAngles.z); //y ve z sabitlenir, x ekseni'ne de (-) verilerek ileri hareket aktif olur
+                X_Dön.transform.eulerAngles = new Vector3(X_Dön.transform.eulerAngles.x - X_Hiz * 60 * Time.deltaTime, X_Dön.transform.eulerAngles.y, X_Dön.transform.eulerAngles.z); //y ve z sabitlenir, x ekseni'ne de (-) verilerek ileri hareket aktif olur
             }
 
             if (X_Hiz2 > 0)
             {
                 X_Hiz2 -= 0.1f * Time.deltaTime; //kontrollor bırakıldığında x eksenindeki dönüş hızı  azalır
-                X_Dön.transform.eulerAngles = new Vector3(X_Dön.transform.eulerAngles.x + X_Hiz2, X_Dön.transform.eulerAngles.y, X_Dön.transform.eulerAngles.z); //y ve z sabitlenir, x ekseni'ne de (+) verilerek geri hareket aktif olur
+                X_Dön.transform.eulerAngles = new Vector3(X_Dön.transform.eulerAngles.x + X_Hiz2 * 60 * Time.deltaTime, X_Dön.transform.eulerAngles.y, X_Dön.transform.eulerAngles.z); //y ve z sabitlenir, x ekseni'ne de (+) verilerek geri hareket aktif olur
             }
         }
 
 
-        if (CrossPlatformInputManager.GetAxis("Vertical") == -1)//sonucu -1 ise geri gider 
+        if (CrossPlatformInputManager.GetAxis("Vertical") < 0)//sonucu 0'dan küçükse geri gider 
         {
             if (X_Dön.transform.eulerAngles.x > 51)
             {
@@ -117,7 +118,7 @@ public class Physic_OldTruck : MonoBehaviour
             X_Hiz2 += 0.1f * Time.deltaTime; //kontrollör ileri,geri bastıkça x eksenindeki dönüş hızı artıyor
             if (X_Hiz2 > 0.44f) { X_Hiz2 = 0.54f; } //x eksenindeki dönüş hızı buraya ulaştığında durur
 
-            X_Dön.transform.eulerAngles = new Vector3(X_Dön.transform.eulerAngles.x + X_Hiz2, X_Dön.transform.eulerAngles.y, X_Dön.transform.eulerAngles.z);
+            X_Dön.transform.eulerAngles = new Vector3(X_Dön.transform.eulerAngles.x + X_Hiz2 * 60 * Time.deltaTime, X_Dön.transform.eulerAngles.y, X_Dön.transform.eulerAngles.z);
         }
 
         //Z_Leri
