@@ -58,14 +58,14 @@ public class Dump_Kasa_Acma : MonoBehaviour
 		{
 			BUton.gameObject.SetActive (false);
 			Acilmahizi += Time.deltaTime/2;
-			transform.eulerAngles = new Vector3(transform.eulerAngles.x-Acilmahizi, transform.eulerAngles.y, transform.eulerAngles.z);
+			transform.localEulerAngles = new Vector3(Mathf.Max(transform.localEulerAngles.x-Acilmahizi, 0), transform.localEulerAngles.y, transform.localEulerAngles.z);
 		}
 
 		if (KasaKapa == true)
 		{
 			BUton.gameObject.SetActive (false);
 			Acilmahizi += Time.deltaTime/2;
-			transform.eulerAngles = new Vector3(transform.eulerAngles.x+Acilmahizi, transform.eulerAngles.y, transform.eulerAngles.z);
+			transform.localEulerAngles = new Vector3(transform.localEulerAngles.x+Acilmahizi, transform.localEulerAngles.y, transform.localEulerAngles.z);
 		}
 
 	}
