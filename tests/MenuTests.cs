@@ -267,6 +267,8 @@ public class MenuTests : Oyun
         Assert.False(test.test1_buton.GetComponent<Button>().enabled);
         Runner.Do("wait=18");
         Assert.True(test.test1_buton.GetComponent<Button>().enabled);
+        Go("pistollar.test_panel_AC=4", "pistollar.reklami_izle", "wait=20.5");
+        Assert.InRange(test.sag_on.transform.localPosition.y, -0.22f, -0.16f);
     }
 
     [Fact]

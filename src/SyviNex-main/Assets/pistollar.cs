@@ -453,6 +453,7 @@ public class pistollar : MonoBehaviour
             if (sol_arka.transform.localPosition.y < -0.238f)
             {
                 test4_hareket2x = false;
+                test4_Basla3 = true;
             }
         }
         if (test4_Basla3)
