@@ -242,10 +242,12 @@ public class MenuTests : Oyun
     [Fact]
     public void M20_stickers()
     {
-        Play("ek_parca.sticker_ac_kapat", "ek_parca.sag", "ek_parca.sticker_buy");
-        Assert.Equal(1, Int("00ek_parca"));
-        Play();
-        Assert.True(Script<ek_parca>().araclar[0].transform.GetChild(0).GetChild(3).GetChild(0).gameObject.activeSelf);
+        Play("ek_parca.sticker_ac_kapat", "ek_parca.sag", "ek_parca.sag", "ek_parca.sol", "ek_parca.sticker_buy");
+        Assert.Equal(1, Int("01ek_parca"));
+        Play("ek_parca.sticker_ac_kapat");
+        ek_parca ek = Script<ek_parca>();
+        Assert.True(ek.araclar[0].transform.GetChild(0).GetChild(3).GetChild(1).gameObject.activeSelf);
+        Assert.False(ek.araclar[1].transform.GetChild(0).GetChild(3).GetChild(1).gameObject.activeSelf);
     }
 
     [Fact]

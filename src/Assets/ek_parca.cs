@@ -56,27 +56,11 @@ public class ek_parca : MonoBehaviour {
     
     public void sag()
     {
-        if (PlayerPrefs.GetInt(arac_deger.ToString() + x.ToString() + "ek_parca") == 1)
-        {
-            buy_panel.SetActive(false);
-        }
-        else
-        {
-            buy_panel.SetActive(true);
-        }
-        for (int i = 0; i < 5; i++)
-        {
-            stick.GetChild(i).gameObject.SetActive(false);
-        }
-        stick.GetChild(x).gameObject.SetActive(true);
         x += 1;
         if(x == 5)
         {
             x = 0;
         }
-   }
-    public void sol()
-    {
         if (PlayerPrefs.GetInt(arac_deger.ToString() + x.ToString() + "ek_parca") == 1)
         {
             buy_panel.SetActive(false);
@@ -90,11 +74,27 @@ public class ek_parca : MonoBehaviour {
             stick.GetChild(i).gameObject.SetActive(false);
         }
         stick.GetChild(x).gameObject.SetActive(true);
+   }
+    public void sol()
+    {
         x -= 1;
         if(x == -1)
         {
             x = 4;
         }
+        if (PlayerPrefs.GetInt(arac_deger.ToString() + x.ToString() + "ek_parca") == 1)
+        {
+            buy_panel.SetActive(false);
+        }
+        else
+        {
+            buy_panel.SetActive(true);
+        }
+        for (int i = 0; i < 5; i++)
+        {
+            stick.GetChild(i).gameObject.SetActive(false);
+        }
+        stick.GetChild(x).gameObject.SetActive(true);
     }
     public void sticker_ac_kapat()
     {
@@ -102,10 +102,7 @@ public class ek_parca : MonoBehaviour {
         {
             if (PlayerPrefs.GetInt(arac_deger + stick_canvas.GetChild(i).name) == 1)
             {
-                for (int j = 0; j < araclar.Length; j++)
-                {
-                    araclar[j].transform.GetChild(0).GetChild(3).GetChild(i).gameObject.SetActive(true);
-                }
+                araclar[arac_deger].transform.GetChild(0).GetChild(3).GetChild(i).gameObject.SetActive(true);
             }
         }
         if (once)
