@@ -46,6 +46,11 @@ public class LevelTests : Oyun
         Runner.Do("wait=4");
         Assert.False(S.panel_geri_sayim.gameObject.activeSelf);
         Assert.True(S.kariyer_zaman);
+        // Level 23 pulls a second trailer: its restart fills the truck's tank again too.
+        Go("sahne_ayarlar.ana_menu", "wait=1", "mainMenu1.Kariyer", "mainMenu1.level_yukleme=23", "mainMenu1.DevamEtt", "mainMenu1.DevamEtt", "wait=7",
+            "sahne_ayarlar.CalistirDown", "wait=2", "sahne_ayarlar.GasDown", "wait=3", "sahne_ayarlar.restart", "wait=1");
+        Assert.True(S.ek_dorse);
+        Assert.Equal(320f, Truck.Benzin);
     }
 
     [Fact]

@@ -1719,7 +1719,11 @@ public class sahne_ayarlar : MonoBehaviour
 				float yuz = tumTekerlerYuksekligi + (arac_noktalar [arac].parent.parent.position.y - arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().Wheels [0].transform.position.y) + 1.2f;
 
 				arac_noktalar [arac].parent.parent.gameObject.transform.position = new Vector3 (Bas_konum [bas_deger].transform.position.x, yuz, Bas_konum [bas_deger].transform.position.z);
+				arac_noktalar [arac].parent.parent.gameObject.transform.rotation = Bas_konum [bas_deger].transform.rotation;
 				arac_noktalar [arac].parent.parent.gameObject.SetActive (true);
+				arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni>().Benzin_gst = GameObject.Find ("BenzinGst").transform;
+				arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().Benzin = 320;
+				arac_noktalar [arac].parent.parent.GetComponent<truckk_yeni> ().benzinbit = true;
 
 
 			}
