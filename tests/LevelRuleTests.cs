@@ -25,7 +25,7 @@ public class LevelRuleTests : Oyun
         Assert.InRange(zaman, 60f, 66f);
         Assert.Equal("01", Text(S.panel_dakika));
         Assert.Equal("0" + (int)(zaman % 60), Text(S.panel_saniye));
-        Assert.Equal(((int)(100 * (zaman - (int)zaman))).ToString(), Text(S.panel_salise));
+        Assert.Equal(((int)(100 * (zaman - (int)zaman))).ToString("00"), Text(S.panel_salise));
     }
 
     [Fact]

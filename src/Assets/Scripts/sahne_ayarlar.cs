@@ -886,7 +886,7 @@ public class sahne_ayarlar : MonoBehaviour
 		}
 	
 
-		bas_deger = Random.Range (0, 1);
+		bas_deger = Random.Range (0, 2);
 		ek_dorse = false;
 
 
@@ -1007,7 +1007,7 @@ public class sahne_ayarlar : MonoBehaviour
 		}
 
 
-		bas_deger = Random.Range (0, 1);
+		bas_deger = Random.Range (0, 2);
 		ek_dorse = false;
 
 
@@ -1148,7 +1148,7 @@ public class sahne_ayarlar : MonoBehaviour
 		}
 		if (gunduz && sisli_hava) {
 			fog_light.gameObject.SetActive (true);
-			RenderSettings.skybox = snow_sky;
+			RenderSettings.skybox = fog_sky;
 			RenderSettings.fogColor = fog_color [3];
 			RenderSettings.fogDensity = fog_density [3];
 			RenderSettings.ambientMode = ambient_mode [3];
@@ -1777,7 +1777,7 @@ public class sahne_ayarlar : MonoBehaviour
 			}
 			if (gunduz && sisli_hava) {
 				fog_light.gameObject.SetActive (true);
-				RenderSettings.skybox = snow_sky;
+				RenderSettings.skybox = fog_sky;
 				RenderSettings.fogColor = fog_color [3];
 				RenderSettings.fogDensity = fog_density [3];
 				RenderSettings.ambientMode = ambient_mode [3];
@@ -2091,8 +2091,8 @@ public class sahne_ayarlar : MonoBehaviour
 			} else {
 				panel_saniye.GetComponent<Text> ().text = ((int)(oyun_zaman % 60f)).ToString ();
 			}
-			if ((100 * (oyun_zaman - ((int)(oyun_zaman % 60f)))).ToString ().Length == 1) {
-				panel_salise.GetComponent<Text> ().text = "0" + ((int)((100 * (oyun_zaman - ((int)(oyun_zaman % 60f)))))).ToString ();
+			if (((int)(100 * (oyun_zaman - (int)(oyun_zaman)))).ToString ().Length == 1) {
+				panel_salise.GetComponent<Text> ().text = "0" + ((int)(100 * (oyun_zaman - (int)(oyun_zaman)))).ToString ();
 			} else {
 				panel_salise.GetComponent<Text> ().text = ((int)(100 * (oyun_zaman - (int)(oyun_zaman)))).ToString ();
 			}
@@ -2113,8 +2113,8 @@ public class sahne_ayarlar : MonoBehaviour
 				} else {
 					panel_saniye.GetComponent<Text> ().text = ((int)(oyun_zaman % 60f)).ToString ();
 				}
-				if ((100 * (oyun_zaman - ((int)(oyun_zaman % 60f)))).ToString ().Length == 1) {
-					panel_salise.GetComponent<Text> ().text =  "0" + ((int)((100 * (oyun_zaman - ((int)(oyun_zaman % 60f)))))).ToString ();
+				if (((int)(100 * (oyun_zaman - (int)(oyun_zaman)))).ToString ().Length == 1) {
+					panel_salise.GetComponent<Text> ().text =  "0" + ((int)(100 * (oyun_zaman - (int)(oyun_zaman)))).ToString ();
 				} else {
 					panel_salise.GetComponent<Text> ().text = ((int)(100 * (oyun_zaman - (int)(oyun_zaman)))).ToString ();
 				}
