@@ -26,8 +26,7 @@ public class MenuTests : Oyun
     [Fact]
     public void M2_language()
     {
-        Play("ItemLoader.Tiklandi");
-        Assert.Equal(0, Int("dil"));
+        Play();
         Assert.Equal("Settings", Script<ItemLoader>().Ayarlar.text);
         Sprite flag = Menu.dil_buton.GetComponent<Image>().sprite;
         Runner.Do("ItemLoader.Tiklandi");
@@ -38,6 +37,8 @@ public class MenuTests : Oyun
         Runner.Do("ItemLoader.Tiklandi");
         Assert.Equal(2, Int("dil"));
         Assert.Equal("Einstellungen", Script<ItemLoader>().Ayarlar.text);
+        Play("ItemLoader.Tiklandi");
+        Assert.Equal(3, Int("dil"));
     }
 
     [Fact]

@@ -366,6 +366,7 @@ public	Text  Gelistirmeler;
 		for (int i = 0; i < Txt.Length; i++) {
 				if (PlayerPrefs.GetInt ("dil") == i) {
 				
+						Dgr = i;
 						ItemContainer itemContainer = ItemContainer.Load (path); 
 
 						foreach (Item item in itemContainer.items) {
