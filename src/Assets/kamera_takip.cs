@@ -6,6 +6,7 @@ public class kamera_takip : MonoBehaviour {
     public float roty;
     public float rotz;
     public float distance;
+    float eski_distance;
 
 	// Use this for initialization
 	void Start () {
@@ -23,6 +24,7 @@ public class kamera_takip : MonoBehaviour {
             Camera.main.GetComponent<bl_CameraOrbit>().rotx = rotx;
             Camera.main.GetComponent<bl_CameraOrbit>().roty = roty;
             Camera.main.GetComponent<bl_CameraOrbit>().rotz = rotz;
+            eski_distance = Camera.main.GetComponent<bl_CameraOrbit>().Distance;
             Camera.main.GetComponent<bl_CameraOrbit>().Distance = distance;
 
         }
@@ -34,6 +36,7 @@ public class kamera_takip : MonoBehaviour {
             Camera.main.GetComponent<bl_CameraOrbit>().rotx = 40;
             Camera.main.GetComponent<bl_CameraOrbit>().roty = 0;
             Camera.main.GetComponent<bl_CameraOrbit>().rotz = 0;
+            Camera.main.GetComponent<bl_CameraOrbit>().Distance = eski_distance;
 
         }
     }
