@@ -399,6 +399,7 @@ public class mainMenu1 : MonoBehaviour
         
 
         // kontrol gelismis
+        i = PlayerPrefs.GetInt("kontrol");
         if (PlayerPrefs.GetInt("kontrol") == 0)
         {
             kontrol_obje.GetChild(0).gameObject.SetActive(true);
@@ -1157,22 +1158,22 @@ public class mainMenu1 : MonoBehaviour
                 kontrol_kamera_mesafe.GetChild(1).gameObject.SetActive(false); // kamera_mesafe
                 kontrol_kamera_mesafe.GetChild(0).gameObject.SetActive(false); // kamera_mesafe
             }
-            if (PlayerPrefs.GetInt("efekt") == 0)
+            if (PlayerPrefs.GetInt("Particles") == 0)
             {
                 kontrol_kamera_particles.GetChild(0).gameObject.SetActive(true); // kamera_particles
                 kontrol_kamera_particles.GetChild(1).gameObject.SetActive(false); // kamera_particles
             }
-            if (PlayerPrefs.GetInt("efekt") == 1)
+            if (PlayerPrefs.GetInt("Particles") == 1)
             {
                 kontrol_kamera_particles.GetChild(1).gameObject.SetActive(true); // kamera_particles
                 kontrol_kamera_particles.GetChild(0).gameObject.SetActive(false); // kamera_particles
             }
-            if (PlayerPrefs.GetInt("titresim") == 0)
+            if (PlayerPrefs.GetInt("Titresim") == 0)
             {
                 kontrol_kamera_titresim.GetChild(0).gameObject.SetActive(true); // kamera_titresim
                 kontrol_kamera_titresim.GetChild(1).gameObject.SetActive(false); // kamera_titresim
             }
-            if (PlayerPrefs.GetInt("titresim") == 1)
+            if (PlayerPrefs.GetInt("Titresim") == 1)
             {
                 kontrol_kamera_titresim.GetChild(1).gameObject.SetActive(true); // kamera_titresim
                 kontrol_kamera_titresim.GetChild(0).gameObject.SetActive(false); // kamera_titresim
@@ -3118,17 +3119,17 @@ public class mainMenu1 : MonoBehaviour
         if (kontrol_obje_anti.GetChild(1).gameObject.activeSelf)
         {
             QualitySettings.antiAliasing = 2;
-            PlayerPrefs.SetInt("anti", 2);
+            PlayerPrefs.SetInt("anti", 1);
         }
         if (kontrol_obje_anti.GetChild(2).gameObject.activeSelf)
         {
             QualitySettings.antiAliasing = 4;
-            PlayerPrefs.SetInt("anti", 4);
+            PlayerPrefs.SetInt("anti", 2);
         }
         if (kontrol_obje_anti.GetChild(3).gameObject.activeSelf)
         {
             QualitySettings.antiAliasing = 8;
-            PlayerPrefs.SetInt("anti", 8);
+            PlayerPrefs.SetInt("anti", 3);
         }
         if (kontrol_obje_golge.GetChild(0).gameObject.activeSelf)
         {

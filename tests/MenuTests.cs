@@ -170,10 +170,12 @@ public class MenuTests : Oyun
     [Fact]
     public void M14_advanced_settings()
     {
-        Play("mainMenu1.Advancced", "mainMenu1.antialiasing=0", "mainMenu1.golge_ayar=0", "mainMenu1.kaydet_gelismis");
-        Assert.Equal(2, Int("anti"));
-        Assert.Equal(2, QualitySettings.antiAliasing);
-        Assert.Equal(1, Int("golge"));
+        Play("mainMenu1.Advancced", "mainMenu1.antialiasing=1", "mainMenu1.golge_ayar=1", "mainMenu1.kaydet_gelismis");
+        Assert.Equal(3, Int("anti"));
+        Assert.Equal(8, QualitySettings.antiAliasing);
+        Assert.Equal(new[] { 3, 3 }, new[] { Int("golge"), Int("Quality") });
+        Play("mainMenu1.Advancced");
+        Assert.Equal(new[] { 3 }, Enumerable.Range(0, 4).Where(k => Menu.kontrol_obje_anti.GetChild(k).gameObject.activeSelf));
         Runner.Do("mainMenu1.reset_gelismis");
         Assert.Equal(new[] { 0, 0, 0 }, new[] { Int("Quality"), Int("anti"), Int("golge") });
     }
