@@ -3228,7 +3228,7 @@ public class mainMenu1 : MonoBehaviour
     {
         seviye_acildi_bas.position = Vector3.MoveTowards(seviye_acildi_bas.position, seviye_acildi_bit.position, Time.deltaTime * 20);
         seviye_acildi_bas.rotation = Quaternion.Lerp(seviye_acildi_bas.rotation, seviye_acildi_bit.rotation, Time.deltaTime * 20);
-        seviye_acildi_bas.GetComponent<Text>().fontSize = (int)Mathf.MoveTowards(seviye_acildi_bit.GetComponent<Text>().fontSize, seviye_acildi_bas.GetComponent<Text>().fontSize, Time.deltaTime * 200);
+        seviye_acildi_bas.GetComponent<Text>().fontSize = (int)Mathf.MoveTowards(seviye_acildi_bas.GetComponent<Text>().fontSize, seviye_acildi_bit.GetComponent<Text>().fontSize, Time.deltaTime * 200);
     }
 
     public void reset_profile()
