@@ -14,7 +14,7 @@ public class Singleton : MonoBehaviour
             if (egemen == 0)
             {
                 egemen++;
-                if (tek != null && tek != this) Destroy(tek.gameObject);
+                if (tek != null) Destroy(tek.gameObject);
                 tek = this;
 
                 DontDestroyOnLoad(gameObject);
