@@ -247,9 +247,10 @@ public class MenuTests : Oyun
     {
         Play("ek_parca.sticker_ac_kapat", "ek_parca.sag", "ek_parca.sag", "ek_parca.sol", "ek_parca.sticker_buy");
         Assert.Equal(1, Int("01ek_parca"));
-        Play("ek_parca.sticker_ac_kapat");
+        Play();
         ek_parca ek = Script<ek_parca>();
         Assert.True(ek.araclar[0].transform.GetChild(0).GetChild(3).GetChild(1).gameObject.activeSelf);
+        Runner.Do("ek_parca.sticker_ac_kapat");
         Assert.False(ek.araclar[1].transform.GetChild(0).GetChild(3).GetChild(1).gameObject.activeSelf);
     }
 
