@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Xml.Serialization;
 using UnityEngine.UI;
 
-public class ItemLoader : UnityEngine.MonoBehaviour {
+public class ItemLoader : MonoBehaviour {
 public     Text paranizyükleniyor;
 public     Text OyuncuBekle;
 	public const string path = "items"; 
@@ -23,7 +23,7 @@ public	Button btn;
 	public  Text DevamEt;
 
 	//AYlar
-	[UnityEngine.HeaderAttribute("AYARLAR")]
+	[Header("AYARLAR")]
 	public  Text _yenigelismis;
 	public  Text _yeniDukkan;
 	public  Text _Yeniayarlar;
@@ -63,13 +63,13 @@ public	Button btn;
 	public	Text Profili_Sıfırla;
 
 //SIRALAMALAR
-	[UnityEngine.HeaderAttribute("SIRALAMALAR")]
+	[Header("SIRALAMALAR")]
 	public	Text Sıralamalar;
 	public	Text Skorlar;
 	public	Text Başarılar;
 	public	Text Bağlan;
 //GARAJ
-	[UnityEngine.HeaderAttribute("GARAJ")]
+	[Header("GARAJ")]
 	public	Text Garaj_devamet;
 	public	Text Garaj_devamet2;
 	public	Text suspCalibration;
@@ -97,7 +97,7 @@ public	Button btn;
 	public	Text Tutunma;
 	public	Text	Fren;
 //YARDIM
-	[UnityEngine.HeaderAttribute("YARDIM")]
+	[Header("YARDIM")]
 	public	Text Yardım;
 	public	Text Kariyer;
 	public	Text KariyerAciklama;
@@ -113,10 +113,10 @@ public	Text AyarlarAciklama2;
 public	Text  Gelistirmeler;
 
 //HARiTAM
-	[UnityEngine.HeaderAttribute("HARiTAM")]
+	[Header("HARiTAM")]
 	public	Text Haritam;
 //OYUNBASLA
-	[UnityEngine.HeaderAttribute("OYUNBASLA")]
+	[Header("OYUNBASLA")]
 	public	Text Oyunici_kariyer;
 	public	Text Oyunici_Zamanakarsi;
 	public	Text ZamanaKarsiText;
@@ -150,7 +150,7 @@ public	Text  Gelistirmeler;
 	public	Text reklamkaldir;
 
 	//Üstyazilar
-	[UnityEngine.HeaderAttribute("Üstyazilar")]
+	[Header("Üstyazilar")]
 
 	public	Text ÜSTYAZi;
 	
@@ -567,7 +567,7 @@ Tutunma.text = item.tutunma;
 			PlayerPrefs.SetInt("xlm", Dgr);
 			ItemContainer itemContainer = ItemContainer.Load(path);
 			foreach (Item item in itemContainer.items) {
-				if (item.Language == Txt [Dgr].ToString ()) {
+				if (item.Language == Txt [Dgr]) {
 					PlayerPrefs.SetInt ("dil", Dgr);
 					MainMeni.GetComponent<mainMenu1> ().dil_buton.GetComponent<Image> ().sprite = MainMeni.GetComponent<mainMenu1> ().dil [PlayerPrefs.GetInt ("dil")];
 					davetalindi = item.davetaldiniz;
