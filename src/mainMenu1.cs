@@ -526,68 +526,57 @@ public class mainMenu1 : MonoBehaviour
 
 
         }
-        RectTransform rectTransformm = level_button[deg].GetComponent<RectTransform>();
-        rectTransformm.sizeDelta = new Vector2(112f, 161f);
+        level_button[deg].GetComponent<RectTransform>().sizeDelta = new Vector2(112f, 161f);
 
 
 		if(levelNumber == 1){
 			level_button[deg].GetComponent<Image>().sprite = secili1;
-			RectTransform rectTransformmm = level_button[deg].GetComponent<RectTransform> () as RectTransform;
-			rectTransformmm.sizeDelta = new Vector2(79f,319f);
+			level_button[deg].GetComponent<RectTransform> ().sizeDelta = new Vector2(79f,319f);
 			mapHighLight [0].SetActive (true);
 		}
 		else if(levelNumber == 2){
 			level_button[deg].GetComponent<Image>().sprite = secili2;
-			RectTransform rectTransformmm = level_button[deg].GetComponent<RectTransform> () as RectTransform;
-			rectTransformmm.sizeDelta = new Vector2(79f,454f);
+			level_button[deg].GetComponent<RectTransform> ().sizeDelta = new Vector2(79f,454f);
 			mapHighLight [1].SetActive (true);
 		}
 		else if(levelNumber == 3){
 			level_button[deg].GetComponent<Image>().sprite = secili3;
-			RectTransform rectTransformmm = level_button[deg].GetComponent<RectTransform> () as RectTransform;
-			rectTransformmm.sizeDelta = new Vector2(79f,320f);
+			level_button[deg].GetComponent<RectTransform> ().sizeDelta = new Vector2(79f,320f);
 			mapHighLight [2].SetActive (true);
 		}
 		else if(levelNumber == 4){
 			level_button[deg].GetComponent<Image>().sprite = secili4;
-			RectTransform rectTransformmm = level_button[deg].GetComponent<RectTransform> () as RectTransform;
-			rectTransformmm.sizeDelta = new Vector2(79f,387f);
+			level_button[deg].GetComponent<RectTransform> ().sizeDelta = new Vector2(79f,387f);
 			mapHighLight [3].SetActive (true);
 		}
 		else if(levelNumber == 5){
 			level_button[deg].GetComponent<Image>().sprite = secili5;
-			RectTransform rectTransformmm = level_button[deg].GetComponent<RectTransform> () as RectTransform;
-			rectTransformmm.sizeDelta = new Vector2(79f,445f);
+			level_button[deg].GetComponent<RectTransform> ().sizeDelta = new Vector2(79f,445f);
 			mapHighLight [4].SetActive (true);
 		}
 		else if(levelNumber == 6){
 			level_button[deg].GetComponent<Image>().sprite = secili6;
-			RectTransform rectTransformmm = level_button[deg].GetComponent<RectTransform> () as RectTransform;
-			rectTransformmm.sizeDelta = new Vector2(79f,332f);
+			level_button[deg].GetComponent<RectTransform> ().sizeDelta = new Vector2(79f,332f);
 			mapHighLight [5].SetActive (true);
 		}
 		else if(levelNumber == 7){
 			level_button[deg].GetComponent<Image>().sprite = secili7;
-			RectTransform rectTransformmm = level_button[deg].GetComponent<RectTransform> () as RectTransform;
-			rectTransformmm.sizeDelta = new Vector2(79f,318f);
+			level_button[deg].GetComponent<RectTransform> ().sizeDelta = new Vector2(79f,318f);
 			mapHighLight [6].SetActive (true);
 		}
 		else if(levelNumber == 8){
 			level_button[deg].GetComponent<Image>().sprite = secili8;
-			RectTransform rectTransformmm = level_button[deg].GetComponent<RectTransform> () as RectTransform;
-			rectTransformmm.sizeDelta = new Vector2(79f,332f);
+			level_button[deg].GetComponent<RectTransform> ().sizeDelta = new Vector2(79f,332f);
 			mapHighLight [7].SetActive (true);
 		}
 		else if(levelNumber == 9){
 			level_button[deg].GetComponent<Image>().sprite = secili9;
-			RectTransform rectTransformmm = level_button[deg].GetComponent<RectTransform> () as RectTransform;
-			rectTransformmm.sizeDelta = new Vector2(79f,321f);
+			level_button[deg].GetComponent<RectTransform> ().sizeDelta = new Vector2(79f,321f);
 			mapHighLight [8].SetActive (true);
 		}
 		else if(levelNumber == 10){
 			level_button[deg].GetComponent<Image>().sprite = secili10;
-			RectTransform rectTransformmm = level_button[deg].GetComponent<RectTransform> () as RectTransform;
-			rectTransformmm.sizeDelta = new Vector2(79f,330f);
+			level_button[deg].GetComponent<RectTransform> ().sizeDelta = new Vector2(79f,330f);
 			mapHighLight [9].SetActive (true);
 		}
 
@@ -704,10 +693,10 @@ public class mainMenu1 : MonoBehaviour
 
         if(BestOfegemen[SuAnkiDeger]) // all upgard
 		{
-            guc_bitis = new Vector2((float)Araclar.GetChild(SuAnkiDeger).GetComponent<specifications>().power,20f);
-            sus_bitis = new Vector2((float)Araclar.GetChild(SuAnkiDeger).GetComponent<specifications>().suspantion,20f);
-            friction_bitis = new Vector2((float)Araclar.GetChild(SuAnkiDeger).GetComponent<specifications>().friction,20f);
-            fren_bitis = new Vector2((float)Araclar.GetChild(SuAnkiDeger).GetComponent<specifications>().fren,20f);
+            guc_bitis = new Vector2(Araclar.GetChild(SuAnkiDeger).GetComponent<specifications>().power,20f);
+            sus_bitis = new Vector2(Araclar.GetChild(SuAnkiDeger).GetComponent<specifications>().suspantion,20f);
+            friction_bitis = new Vector2(Araclar.GetChild(SuAnkiDeger).GetComponent<specifications>().friction,20f);
+            fren_bitis = new Vector2(Araclar.GetChild(SuAnkiDeger).GetComponent<specifications>().fren,20f);
             BestOfegemen[SuAnkiDeger] = false;
         }
         if (Guc.GetComponent<RectTransform>().sizeDelta.x != guc_bitis.x || Suspensiyon.GetComponent<RectTransform>().sizeDelta.x != sus_bitis.x || Tutunma.GetComponent<RectTransform>().sizeDelta.x != friction_bitis.x || Freen.GetComponent<RectTransform>().sizeDelta.x != fren_bitis.x)
