@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.UI;
 
 using UnityStandardAssets.CrossPlatformInput;
 using UnityStandardAssets.Vehicles.Car;
@@ -15,8 +16,8 @@ public class Physic_OldTruck : MonoBehaviour
     public Transform z_3;
     public Transform x_4;
 
-    public UnityEngine.UI.Scrollbar UzatmaScrool;
-    public UnityEngine.UI.Scrollbar KepceScrool;
+    public Scrollbar UzatmaScrool;
+    public Scrollbar KepceScrool;
 
     float Y_Hiz, Y_2Hiz;
     float X_Hiz, X_Hiz2;
@@ -26,8 +27,8 @@ public class Physic_OldTruck : MonoBehaviour
 
     public void Scroll()
     {
-        UzatmaScrool.GetComponent<UnityEngine.UI.Scrollbar>().value = 0.5f;
-        KepceScrool.GetComponent<UnityEngine.UI.Scrollbar>().value = 0.5f;
+        UzatmaScrool.value = 0.5f;
+        KepceScrool.value = 0.5f;
     }
 
     void Update()
@@ -123,7 +124,7 @@ public class Physic_OldTruck : MonoBehaviour
 
         //Z_Leri
 
-        if (UzatmaScrool.GetComponent<UnityEngine.UI.Scrollbar>().value == 1)
+        if (UzatmaScrool.value == 1)
         {
             Z_Hiz += 0.5f * Time.deltaTime;
             if (Z_Hiz > 0.44f) { Z_Hiz = 0.54f; } //ulaşınca sabitlenir
@@ -138,7 +139,7 @@ public class Physic_OldTruck : MonoBehaviour
         }
 
 
-        if (UzatmaScrool.GetComponent<UnityEngine.UI.Scrollbar>().value == 0.5f)
+        if (UzatmaScrool.value == 0.5f)
         {
             if (Z_ileri.transform.localPosition.z > 5.1f)
             {
@@ -162,7 +163,7 @@ public class Physic_OldTruck : MonoBehaviour
             }
         }
 
-        if (UzatmaScrool.GetComponent<UnityEngine.UI.Scrollbar>().value == 0)
+        if (UzatmaScrool.value == 0)
         {
             Z_1Hiz += 0.5f * Time.deltaTime;
             if (Z_1Hiz > 0.44f) { Z_1Hiz = 0.54f; } //ulaşınca sabitlenir
@@ -179,7 +180,7 @@ public class Physic_OldTruck : MonoBehaviour
 
         //Kepçe
 
-        if (KepceScrool.GetComponent<UnityEngine.UI.Scrollbar>().value == 1)
+        if (KepceScrool.value == 1)
         {
             KepceHiz += 9f * Time.deltaTime;
             if (KepceHiz > 30) { KepceHiz = 30f; } //ulaşınca sabitlenir
@@ -210,7 +211,7 @@ public class Physic_OldTruck : MonoBehaviour
         }
 
 
-        if (KepceScrool.GetComponent<UnityEngine.UI.Scrollbar>().value == 0.5f)
+        if (KepceScrool.value == 0.5f)
         {
             if (KepceHiz > 0) //kontroller ortaya geldiginde dogal olarak düzelsin diye cekme
             {
@@ -283,7 +284,7 @@ public class Physic_OldTruck : MonoBehaviour
             }
         }
 
-        if (KepceScrool.GetComponent<UnityEngine.UI.Scrollbar>().value == 0)
+        if (KepceScrool.value == 0)
         {
             KepceHiz1 += 9f * Time.deltaTime;
             if (KepceHiz1 > 30) { KepceHiz1 = 30f; } //ulaşınca sabitlenir
