@@ -271,7 +271,7 @@ public class mainMenu1 : MonoBehaviour
 
     public Transform kontrol_obje;
 
-    int i;
+    int kontrol_deg;
     protected int anti_deg;
     public Transform kontrol_obje_anti;
     protected int golge;
@@ -399,7 +399,7 @@ public class mainMenu1 : MonoBehaviour
         
 
         // kontrol gelismis
-        i = PlayerPrefs.GetInt("kontrol");
+        kontrol_deg = PlayerPrefs.GetInt("kontrol");
         if (PlayerPrefs.GetInt("kontrol") == 0)
         {
             kontrol_obje.GetChild(0).gameObject.SetActive(true);
@@ -2775,42 +2775,42 @@ public class mainMenu1 : MonoBehaviour
         {
         if (j == 0) // sag 
         {
-            if (i != 2)
+            if (kontrol_deg != 2)
             {
-                i += 1;
+                kontrol_deg += 1;
             }
             else
             {
-                i = 0;
+                kontrol_deg = 0;
             }
 
         }
         if (j == 1) // sol
         {
-            if (i != 0)
+            if (kontrol_deg != 0)
             {
-                i-=1;
+                kontrol_deg-=1;
             }
             else
             {
-                i = 2;
+                kontrol_deg = 2;
             }
         }
-        if (i == 0)
+        if (kontrol_deg == 0)
         {
             kontrol_obje.GetChild(0).gameObject.SetActive(true);
             kontrol_obje.GetChild(1).gameObject.SetActive(false);
             kontrol_obje.GetChild(2).gameObject.SetActive(false);
             PlayerPrefs.SetInt("kontrol", 0); // elle derse
         }
-        else if (i == 1)
+        else if (kontrol_deg == 1)
         {
             kontrol_obje.GetChild(0).gameObject.SetActive(false);
             kontrol_obje.GetChild(1).gameObject.SetActive(true);
             kontrol_obje.GetChild(2).gameObject.SetActive(false);
             PlayerPrefs.SetInt("kontrol", 1);       // slider
         }
-        else if (i == 2)
+        else if (kontrol_deg == 2)
         {
             kontrol_obje.GetChild(0).gameObject.SetActive(false);
             kontrol_obje.GetChild(1).gameObject.SetActive(false);
