@@ -17,7 +17,7 @@ public class truckk_yeni : MonoBehaviour
 	public Transform rpm_gst;
 	public Transform benznggg;
 	int kontroltip;
-	int egg;
+	int hiz_km;
 	public float Benzin = 320;
 	public float RPM = 1000;
 	Vector3 Minn = new Vector3(10000, 10000, 10000);
@@ -176,8 +176,8 @@ void Start(){
 	IEnumerator HizYazirma()
 	{
 		yield return new WaitForSeconds (0.5f);
-		egg = (int)(MainMesh.GetComponent<Rigidbody> ().velocity.magnitude * 3.6f);
-		te1.text = egg.ToString ();
+		hiz_km = (int)(MainMesh.GetComponent<Rigidbody> ().velocity.magnitude * 3.6f);
+		te1.text = hiz_km.ToString ();
 		te.text = currentGear.ToString ();
 		StartCoroutine (HizYazirma ());
 	}
